@@ -1,0 +1,25 @@
+namespace NRenoiseTools
+{
+    using System.CodeDom.Compiler;
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XsdRenoiseParser", "1.0.1.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public enum StereoExpanderDeviceSurroundWidthVisualization {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Dont Show")]
+        DontShow,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Device only")]
+        Deviceonly,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Mixer and Device")]
+        MixerandDevice,
+    }
+}
