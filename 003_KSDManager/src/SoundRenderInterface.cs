@@ -54,6 +54,12 @@ class SoundRenderInterface
     [DllImport("SoundRender.dll", CallingConvention = CallingConvention.StdCall)]
     unsafe public static extern int GetTrackIndex(IntPtr Handle);
 
+    [DllImport("SoundRender.dll", CallingConvention = CallingConvention.StdCall)]
+    unsafe public static extern void GetWaveform(int index, float[] data);
+
+    [DllImport("SoundRender.dll", CallingConvention = CallingConvention.StdCall)]
+    unsafe public static extern void RenderEnvelope(IntPtr voice, int op, float startX, float endX, int points, float[] result);
+
     /// <summary>
     /// Layout is the count byte, then a fixed-size header per instrument interleaved byte by byte
     /// across instruments, then six variable tables. Each table is grouped by field, in list order.
@@ -144,13 +150,13 @@ class SoundRenderInterface
             nsw.Write((sbyte)chnData.patch.OPZ_Routing);
             nsw.Write((sbyte)chnData.patch.OPZ_Mix);
             nsw.Write((sbyte)chnData.patch.Pitch_Envelope);
-            nsw.Write((float)chnData.patch.Pitch_Transp);
+            nsw.Write((sbyte)chnData.patch.Pitch_Transp);
 
             for (int i = 0; i < 8; i++)
             {
                 for (int j = 0; j < 8; j++)
                 {
-                    nsw.Write((sbyte)chnData.patch.FM_Matrix[i, j]);
+                    nsw.Write((sbyte)chnData.patch.FM_Matrix[i][j]);
                 }
             }
 

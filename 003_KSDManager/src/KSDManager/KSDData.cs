@@ -506,10 +506,9 @@ namespace KSDManager
 
             // Only 8 of the 9 matrix columns are copied. The ninth OP_OutVol and OP_OutPan entries
             // are also not carried over.
-            R.FM_Matrix = new byte[8, 8];
             for (int i = 0; i < 8; i++)
                 for (int j = 0; j < 8; j++)
-                    R.FM_Matrix[i, j] = (byte)FM_Matrix[i, j];
+                    R.FM_Matrix[i][j] = (byte)FM_Matrix[i, j];
 
             for (int i = 0; i < 8; i++)
                 R.OP_Active[i] = Block1.OP_Active[i];

@@ -10,7 +10,7 @@ namespace KSDManager
 	public class FM8Instrument
 	{
 		public Dictionary<string, Stream> Chunks;
-		public FM8InternalStruct Data;
+		public KSDBlock1 Data;
 		public string Name;
 		public string Authour;
 		public string Comment;
@@ -214,7 +214,7 @@ namespace KSDManager
 						info.Add("Author=" + NFM8_ReadString(bb00));
 						info.Add("Company=" + NFM8_ReadString(bb00));
 						info.Add("Comments=" + NFM8_ReadString(bb00));
-						info.Add("Unknown-1=" + BitConverter.ToString(br.ReadBytes(40)));
+						info.Add("Unknown-1=" + BitConverter.ToString(bb00.ReadBytes(40)));
 						info.Add("FM8-Tag-1=" + NFM8_ReadString(bb00));
 
 						break;
@@ -320,7 +320,7 @@ namespace KSDManager
 				data.Name = Encoding.ASCII.GetString(dt);
 				data.UnknownParts.Add(new UnknownBlock("Name", 0, dt));
 			}
-			data.Data = ReadStruct<FM8InternalStruct>(stream);
+			data.Data = ReadStruct<KSDBlock1>(stream);
 
 			var fl = data.Data.GetType().GetFields();
 			foreach (var f in fl)
