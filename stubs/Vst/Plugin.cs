@@ -46,10 +46,11 @@ namespace Jacobi.Vst.Core
     }
 }
 
-namespace Jacobi.Vst.Core.Host { }
-namespace Jacobi.Vst.Core.Plugin { }
-namespace Jacobi.Vst.Framework.Host { }
-namespace Jacobi.Vst.Framework.Common { }
+// The project's files import these namespaces; nothing that they call lives there.
+namespace Jacobi.Vst.Core.Host { internal static class Namespace { } }
+namespace Jacobi.Vst.Core.Plugin { internal static class Namespace { } }
+namespace Jacobi.Vst.Framework.Host { internal static class Namespace { } }
+namespace Jacobi.Vst.Framework.Common { internal static class Namespace { } }
 
 namespace Jacobi.Vst.Framework
 {
