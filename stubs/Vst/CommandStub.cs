@@ -63,7 +63,7 @@ namespace Jacobi.Vst.Framework.Plugin
 
         public string GetProgramName()
         {
-            return Programs.ActiveProgram.Name;
+            return Programs == null ? "" : Programs.ActiveProgram.Name;
         }
 
         public int GetParameterCount()

@@ -83,7 +83,7 @@ namespace TinyFM8.UserControls {
             this.knobVelocity.TabIndex = 28;
             this.knobVelocity.Value = 0D;
             this.knobVelocity.ValueInt = 0;
-            this.knobVelocity.VisibleChanged += new System.EventHandler(this.ValueChanged);
+            this.knobVelocity.ValueChanged += new System.EventHandler(this.ValueChanged);
             // 
             // lblsVelocity
             // 
