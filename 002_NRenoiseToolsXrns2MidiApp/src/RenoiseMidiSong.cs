@@ -107,8 +107,8 @@ namespace NRenoiseTools.Xrns2MidiApp {
             });
             
 
-            List<KSDManager.KSDData> ksdDatas = new List<KSDManager.KSDData>();
-            KSDManager.KSDData ksdSoundData;
+            List<KSDManager.FM8Instrument> ksdDatas = new List<KSDManager.FM8Instrument>();
+            KSDManager.FM8Instrument ksdSoundData;
             for (int i = 0; i < m_Instruments.Length; ++i) {
                 if (m_Instruments[i] != null) {
                     if (m_Instruments[i].UsedByTracks.Count > 1) {
@@ -121,7 +121,7 @@ namespace NRenoiseTools.Xrns2MidiApp {
                     // plugin is inactive reaches this line with that field unset.
                     switch (m_Instruments[i].VST_Identfier.ToUpper()) {
 						case "FM8":
-							ksdSoundData = KSDManager.KSDData.LoadFromStream(new System.IO.MemoryStream(m_Instruments[i].VST_chunkData));
+							ksdSoundData = KSDManager.FM8Instrument.LoadFM8(new System.IO.MemoryStream(m_Instruments[i].VST_chunkData));
 							break;
                         case "TINYFM8":
                             {
@@ -141,7 +141,7 @@ namespace NRenoiseTools.Xrns2MidiApp {
                                 // of the stream is taken as the sound data.
                                 byte[] Data = new byte[reader.BaseStream.Length - reader.BaseStream.Position];
                                 reader.Read(Data, 0, Data.Length);
-                                ksdSoundData = KSDManager.KSDData.LoadFromStream(new System.IO.MemoryStream(Data));
+                                ksdSoundData = KSDManager.FM8Instrument.LoadFM8(new System.IO.MemoryStream(Data));
                                 ksdSoundData.Gain *= SoundRenderInterface.dB2lin(m_Instruments[i].Volume);
                             }
                             break;
@@ -166,7 +166,7 @@ namespace NRenoiseTools.Xrns2MidiApp {
             }
 
 
-            foreach (KSDManager.KSDData a in ksdDatas) {
+            foreach (KSDManager.FM8Instrument a in ksdDatas) {
                 // Applies a fixed scale times the square of the instrument's MasterVolume, then
                 // the volume of the first device on the track.
                 a.Gain *= 0.000156f * a.MasterVolume * a.MasterVolume;
@@ -178,7 +178,7 @@ namespace NRenoiseTools.Xrns2MidiApp {
             }
 
             System.IO.BinaryWriter writer = new BinaryWriter(new MemoryStream());
-            SoundRenderInterface.SerilaizeInstruments(ksdDatas, writer);
+            SoundRenderInterface.SerilaizeInstruments(ksdDatas.Select(a => new TinyFM8.ChannelData { Gain = a.Gain, TrackIndex = a.TrackIndex, patch = a.ToPatchData() }).ToList(), writer);
 
             byte[] instrumentData = new byte[writer.BaseStream.Length];
             writer.BaseStream.Position = 0;

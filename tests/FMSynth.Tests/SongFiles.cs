@@ -52,6 +52,41 @@ static class SongFiles
         return s.ToString();
     }
 
+    /// <summary>An effect plug-in's chunk as the converter reads it: header, then the named parameters.</summary>
+    public static string EffectDevice(string plugin, params (string name, float value)[] parameters)
+    {
+        MemoryStream ms = new MemoryStream();
+        BinaryWriter w = new BinaryWriter(ms);
+        w.Write(plugin);
+        w.Write(0);
+        w.Write("Fx Program 1");
+        w.Write("");
+        w.Write(parameters.Length);
+        foreach (var p in parameters)
+        {
+            w.Write(p.name);
+            w.Write(p.value);
+        }
+        return "<AudioPluginDevice><IsActive>true</IsActive><PluginIdentifier>" + plugin + "</PluginIdentifier><ParameterChunk>" +
+            System.Convert.ToBase64String(ms.ToArray()).TrimEnd('=') + "</ParameterChunk></AudioPluginDevice>";
+    }
+
+    /// <summary>A TinyFM8 chunk: one program with one parameter, then the FM8 preset.</summary>
+    public static string TinyFM8Chunk(byte[] preset)
+    {
+        MemoryStream ms = new MemoryStream();
+        BinaryWriter w = new BinaryWriter(ms);
+        w.Write("TinyFM8");
+        w.Write(1);
+        w.Write("Program 1");
+        w.Write("");
+        w.Write(1);
+        w.Write("Volume");
+        w.Write(1f);
+        w.Write(preset);
+        return System.Convert.ToBase64String(ms.ToArray());
+    }
+
     public static string Write(string songXml)
     {
         string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xrns");

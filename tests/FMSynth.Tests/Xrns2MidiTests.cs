@@ -1,0 +1,120 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using NRenoiseTools;
+using NRenoiseTools.Xrns2MidiApp;
+using Xunit;
+
+public class Xrns2MidiTests
+{
+    const string Info = "<?xml version=\"1.0\"?><r><info><commonAttr><DisplayName>Bell</DisplayName><Author>A</Author><Comment>C</Comment></commonAttr></info></r>";
+
+    /// <summary>
+    /// Lead plays an FM8 bell (C-4 on line 0, OFF on line 8) through a compressor and a reverb;
+    /// Bass plays a TinyFM8 instrument (A#2 on line 4); the master has a reverb. The 16-line
+    /// pattern plays twice.
+    /// </summary>
+    public static string DemoSong()
+    {
+        return SongFiles.Write(SongFiles.SongXml(
+            SongFiles.Instrument("Bell", "FM8", System.Convert.ToBase64String(PresetFiles.ZlibContainer(PresetFiles.PresetBlock("Bell"), 80, Info))) +
+            SongFiles.Instrument("Keys", "TinyFM8", SongFiles.TinyFM8Chunk(PresetFiles.LzfContainer(PresetFiles.PresetBlock("Keys"), ""))),
+            SongFiles.Track("Lead", SongFiles.EffectDevice("CompressorFX", ("Attack", 0.5f), ("Release", 0.5f), ("Thshld", 0.2f), ("Gain", 0.5f), ("Ratio", 0.3f)) +
+                SongFiles.EffectDevice("ReverbFX", ("Difuse1", 0.7f), ("Difuse2", 0.6f), ("BandLmt", 0.9f), ("Time", 0.5f), ("Damping", 0.3f), ("OutGain", 0.5f))) +
+            SongFiles.Track("Bass", ""),
+            SongFiles.EffectDevice("ReverbFX", ("Difuse1", 0.7f), ("Difuse2", 0.6f), ("BandLmt", 0.9f), ("Time", 0.2f), ("Damping", 0.3f), ("OutGain", 0.5f)),
+            16, new[] { new[] { SongFiles.Line(0, "C-4", "00", "40") + SongFiles.Line(8, "OFF", null), SongFiles.Line(4, "A#2", "01") } }, 0, 0));
+    }
+
+    static RenoiseMidiSong Convert(string path)
+    {
+        RenoiseSong song = new RenoiseSong();
+        song.Load(path);
+        RenoiseMidiSong midi = new RenoiseMidiSong(song) { Log = TextWriter.Null };
+        midi.ConvertToInternal();
+        return midi;
+    }
+
+    [Fact]
+    public void ConversionGivesTheEventsTheInstrumentsAndTheCode()
+    {
+        string path = DemoSong();
+        RenoiseMidiSong midi = Convert(path);
+        File.Delete(path);
+
+        Assert.Equal(new[] { "0 0 48 64", "4 1 34 128", "8 0 48 0", "16 0 48 64", "20 1 34 0", "20 1 34 128", "24 0 48 0" },
+            midi.SongEvents.Select(e => string.Join(" ", e)));
+        Assert.Equal(2, midi.InstrumentsHandles.Count);
+        Assert.Equal(9, midi.InstrumentsHandles[0].Count);
+        Assert.Equal(1, SoundRenderInterface.GetTrackIndex(midi.InstrumentsHandles[1][0]));
+        Assert.Equal(new[] { "Channel", "CompressorFX", "ReverbFX" }, midi.TracksEffectChain[0].Select(e => e.EffectName));
+        Assert.Equal(2, midi.TracksEffectChain[0][2].Handles.Length);
+
+        string nl = Environment.NewLine;
+        Assert.StartsWith("unsigned char CompData[] = {" + nl + "  0x01, ", midi.Code);
+        Assert.Contains("unsigned char ReverbData[] = {" + nl + "  0x02, ", midi.Code);
+        Assert.Contains("unsigned char InstData[] = {" + nl + "  0x02, ", midi.Code);
+        Assert.Contains("#define SAMPLES_PER_LINE (5512)", midi.Code);
+        Assert.Contains("#define SONG_EVENTS      (7)", midi.Code);
+        Assert.Contains("unsigned short songEvent_Time[] = {" + nl + "  0x0000, 0x0004, 0x0008, 0x0010, 0x0014, 0x0014, 0x0018}", midi.Code);
+        Assert.Contains("unsigned char songEvent_Velocity[] = {" + nl + "  0x40, 0x80, 0x00, 0x40, 0x00, 0x80, 0x00}", midi.Code);
+        string tracks = midi.Code.Substring(midi.Code.IndexOf("#define TRACKS_FX_PROCESS"));
+        Assert.Contains("        case 0:", tracks);
+        Assert.DoesNotContain("case 1:", tracks);
+        Assert.Contains("m_Compressors[0]->Render(LineWorkBuf, SAMPLES_PER_LINE);", tracks);
+        Assert.Contains("FM8_ReverbRender(m_LReverbs[0], m_RReverbs[0], LineWorkBuf, SAMPLES_PER_LINE);", tracks);
+        Assert.EndsWith("#define MASTER_FX_PROCESS".PadRight(100) + "\\\r\n    FM8_ReverbRender(m_LReverbs[1], m_RReverbs[1], LineSumBuf, SAMPLES_PER_LINE);\r\n\r\n", midi.Code);
+    }
+
+    [Fact]
+    public void InactiveTrackIsLeftOut()
+    {
+        string path = SongFiles.Write(SongFiles.SongXml(
+            SongFiles.Instrument("Bell", "FM8", System.Convert.ToBase64String(PresetFiles.ZlibContainer(PresetFiles.PresetBlock("Bell"), 80, Info))),
+            SongFiles.Track("Lead", "") + SongFiles.Track("Muted", "", "Active", "Mute"), "", 16,
+            new[] { new[] { SongFiles.Line(0, "C-4"), SongFiles.Line(2, "D-4") } }, 0));
+        RenoiseMidiSong midi = Convert(path);
+        File.Delete(path);
+        Assert.Equal(new[] { "0 0 48 128" }, midi.SongEvents.Select(e => string.Join(" ", e)));
+    }
+
+    [Fact]
+    public void PlaybackRendersTheSongIntoTheWaveFile()
+    {
+        string path = DemoSong();
+        RenoiseMidiSong midi = Convert(path);
+        File.Delete(path);
+        string wav = Path.GetTempFileName();
+        List<int> notes = new List<int>();
+        SoundRenderer sr = new SoundRenderer
+        {
+            m_SamplesPerLine = 5512, m_Instruments = midi.InstrumentsHandles, m_TrackEffects = midi.TracksEffectChain,
+            m_songEvents = midi.SongEvents, m_waveWriter = new WaveWriter(wav),
+        };
+        sr.OnNoteCommandSent += i => notes.Add(i);
+        sr.Setup(new Control());
+        Stopwatch wait = Stopwatch.StartNew();
+        while (sr.m_BufferingState < 90 && wait.ElapsedMilliseconds < 5000)
+            Thread.Sleep(10);
+        sr.Play();
+        Stopwatch played = Stopwatch.StartNew();
+        while (sr.m_PlayPos_Line < 9 && wait.ElapsedMilliseconds < 10000)
+            Thread.Sleep(10);
+        sr.Pause();
+        double seconds = played.Elapsed.TotalSeconds;
+        sr.Close();
+
+        Assert.Equal(new[] { 0, 1, 2 }, notes);
+        byte[] file = File.ReadAllBytes(wav);
+        File.Delete(wav);
+        int dataBytes = BitConverter.ToInt32(file, 40);
+        Assert.Equal(file.Length - 44, dataBytes);
+        Assert.Equal(file.Length - 8, BitConverter.ToInt32(file, 4));
+        Assert.InRange(dataBytes / 4 / 44100.0, seconds - 0.1, seconds + 0.05);
+        Assert.Contains(Enumerable.Range(0, dataBytes / 2).Select(i => BitConverter.ToInt16(file, 44 + 2 * i)), s => Math.Abs((int)s) > 1000);
+    }
+}
