@@ -11,7 +11,6 @@ namespace Jacobi.Vst.Framework
         public string Label;
         public string ShortLabel;
         public float DefaultValue;
-        public VstParameterCategory Category;
     }
 
     /// <summary>Keeps the info that a parameter's value is managed by.</summary>
@@ -61,7 +60,6 @@ namespace Jacobi.Vst.Framework
 
     public class VstParameterCategory
     {
-        public string Name;
     }
 
     public class VstParameterInfoCollection : List<VstParameterInfo> { }

@@ -40,7 +40,6 @@ typedef struct {
     int note;
     float velocity;
     int gate;
-    double time;         /* seconds since the note started */
     double env_time;     /* where the envelopes stand; held at the sustain point while the key is down */
     float phase[6];
     float out[8];
@@ -190,7 +189,7 @@ void PlayNote(void *handle, int note, int voiceIndex)
     (void)voiceIndex;
     v->note = note;
     v->gate = 1;
-    v->time = v->env_time = 0;
+    v->env_time = 0;
     memset(v->phase, 0, sizeof(v->phase));
     memset(v->out, 0, sizeof(v->out));
 }
@@ -297,7 +296,6 @@ void SynthRender(void *handle, float *buffer, int frames)
         buffer[2 * f] += mix;
         buffer[2 * f + 1] += mix;
 
-        v->time += dt;
         if (!(v->gate && hold >= 0 && v->env_time + dt > hold))
             v->env_time += dt;
     }

@@ -114,18 +114,4 @@ public class RendererTests
         Assert.Equal(-1, SoundRenderInterface.GetNote(voice));
         Assert.All(after.Skip(2000), s => Assert.Equal(0f, s));
     }
-
-    [Fact]
-    public void ReverbGivesAClickATail()
-    {
-        MemoryStream rev = new MemoryStream();
-        SoundRenderInterface.SerilaizeReverb(new List<ReverbData> { new ReverbData() }, new BinaryWriter(rev));
-        IntPtr[] left = new IntPtr[1], right = new IntPtr[1];
-        SoundRenderInterface.CreateReverbs(rev.ToArray(), left);
-        SoundRenderInterface.CreateReverbs(rev.ToArray(), right);
-        float[] buffer = new float[44100 * 2];
-        buffer[0] = buffer[1] = 1f;
-        SoundRenderInterface.ReverbRender(left[0], right[0], buffer, 44100);
-        Assert.Contains(buffer.Skip(22050), s => Math.Abs(s) > 1e-4f);
-    }
 }

@@ -24,7 +24,6 @@ namespace ReverbFX
     /// </summary>
     public class Plugin : IVstPlugin, IVstPluginAudioProcessor
     {
-        private readonly PluginCommandStub _stub;
         private readonly object reverbLock = new object();
         private IntPtr left, right;
         private PluginPrograms programs;
@@ -34,7 +33,6 @@ namespace ReverbFX
 
         public Plugin(PluginCommandStub stub)
         {
-            _stub = stub;
             ParameterFactory = new ParameterFactory();
             Param = new ReverbData();
             CreateReverb();

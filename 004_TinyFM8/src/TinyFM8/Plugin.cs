@@ -16,7 +16,6 @@ namespace TinyFM8
     /// </summary>
     public class Plugin : IVstPlugin
     {
-        private readonly PluginCommandStub _stub;
         private PluginEditor editor;
 
         public ChannelData ChannelData = new ChannelData();
@@ -24,7 +23,6 @@ namespace TinyFM8
 
         public Plugin(PluginCommandStub stub)
         {
-            _stub = stub;
             LoadPatch(InitialPatch());
         }
 
