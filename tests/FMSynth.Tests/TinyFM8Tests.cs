@@ -164,6 +164,9 @@ public class TinyFM8Tests : IDisposable
             Find<TabControl>(ui, "tabMain").SelectedIndex = 1;
             FMMatrixControl matrix = Find<FMMatrixControl>(ui, "fmMatrixControl1");
             matrix.SelectedOP = 7;
+            // Z is inactive in the preset; its envelope still draws.
+            EnvelopeEditor envelope = Find<EnvelopeEditor>(ui, "envelopeOscEnv");
+            envelope.DrawToBitmap(new Bitmap(envelope.Width, envelope.Height), envelope.ClientRectangle);
             Assert.True(Find<Control>(ui, "panelOpZ1").Visible);
             Assert.False(Find<Control>(ui, "panelOpOsc1").Visible);
             Find<KnobControl>(ui, "knobCutOff").Value = 30;

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
+using System.Xml.Serialization;
 using Jacobi.Vst.Core;
 using Jacobi.Vst.Framework;
 using KSDManager;
@@ -38,11 +39,20 @@ namespace TinyFM8
             LoadPatch(FM8Instrument.Load(file).ToPatchData());
         }
 
+        /// <summary>
+        /// The serializer zeroes the inactive operators of the patch it is given, so it gets a copy:
+        /// the patch being edited keeps their envelopes and settings.
+        /// </summary>
         public void LoadPatch(PatchData patch)
         {
             ChannelData.patch = patch;
+            XmlSerializer xml = new XmlSerializer(typeof(PatchData));
+            MemoryStream copy = new MemoryStream();
+            xml.Serialize(copy, patch);
+            copy.Position = 0;
+            ChannelData channel = new ChannelData { Gain = ChannelData.Gain, TrackIndex = ChannelData.TrackIndex, patch = (PatchData)xml.Deserialize(copy) };
             MemoryStream block = new MemoryStream();
-            SoundRenderInterface.SerilaizeInstruments(new List<ChannelData> { ChannelData }, new BinaryWriter(block));
+            SoundRenderInterface.SerilaizeInstruments(new List<ChannelData> { channel }, new BinaryWriter(block));
             IntPtr[] handles = new IntPtr[1];
             SoundRenderInterface.CreateInstruments(block.ToArray(), handles);
             List<IntPtr> voices = new List<IntPtr> { handles[0] };
