@@ -25,12 +25,11 @@ static class PresetFiles
             w.Write(text.Length);
             w.Write(text);
         }
-        KSDBlock1 block = new KSDBlock1();
         int size = Marshal.SizeOf(typeof(KSDBlock1));
         byte[] raw = new byte[size];
         IntPtr p = Marshal.AllocHGlobal(size);
         Marshal.Copy(raw, 0, p, size);
-        block = (KSDBlock1)Marshal.PtrToStructure(p, typeof(KSDBlock1));
+        KSDBlock1 block = (KSDBlock1)Marshal.PtrToStructure(p, typeof(KSDBlock1));
         block.Master_Polyphony_Voices = 6;
         block.OP_Active = new byte[] { 1, 1, 0, 0, 0, 0, 0, 0, 0 };
         block.OP_Waveform = new byte[] { 0, 2, 0, 0, 0, 0, 0, 0, 0 };

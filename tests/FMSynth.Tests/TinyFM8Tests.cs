@@ -93,15 +93,14 @@ public class TinyFM8Tests : IDisposable
     }
 
     /// <summary>Opens the editor in a host window with the library holding Bell and Keys, and picks Bell.</summary>
-    static MainUserInterface OpenEditorWithBell(Form window, out Plugin plugin)
+    static MainUserInterface OpenEditorWithBell(Form window, out PluginCommandStub stub)
     {
         InstrumentLibrary library = new InstrumentLibrary();
         library.Settings.FM8Folder = PresetFolder(true);
         library.CheckForFM8(false);
 
-        PluginCommandStub stub = new PluginCommandStub();
+        stub = new PluginCommandStub();
         stub.Open();
-        plugin = (Plugin)stub.PluginInstance;
         Rectangle bounds;
         stub.EditorGetRect(out bounds);
         window.ClientSize = bounds.Size;
@@ -117,8 +116,9 @@ public class TinyFM8Tests : IDisposable
     {
         using (Form window = new Form())
         {
-            Plugin plugin;
-            MainUserInterface ui = OpenEditorWithBell(window, out plugin);
+            PluginCommandStub stub;
+            MainUserInterface ui = OpenEditorWithBell(window, out stub);
+            Plugin plugin = (Plugin)stub.PluginInstance;
             Assert.Same(plugin, ui._plugin);
 
             Assert.Equal("Bell", Find<TextBox>(ui, "txtName").Text);
@@ -140,15 +140,14 @@ public class TinyFM8Tests : IDisposable
     {
         using (Form window = new Form())
         {
-            Plugin plugin;
-            MainUserInterface ui = OpenEditorWithBell(window, out plugin);
+            PluginCommandStub stub;
+            MainUserInterface ui = OpenEditorWithBell(window, out stub);
+            Plugin plugin = (Plugin)stub.PluginInstance;
             Func<float[]> note = () =>
             {
-                plugin.AudioProcessor.Process(new Jacobi.Vst.Framework.VstEventCollection(new VstEvent[] { Midi(0x90, 60, 100) }));
-                VstAudioBuffer[] outputs = { new VstAudioBuffer(2000), new VstAudioBuffer(2000) };
-                plugin.AudioProcessor.Process(new VstAudioBuffer[0], outputs);
-                plugin.AudioProcessor.Process(new Jacobi.Vst.Framework.VstEventCollection(new VstEvent[] { Midi(0x80, 60, 0) }));
-                return Enumerable.Range(0, 2000).Select(i => outputs[0][i]).ToArray();
+                float[] sound = Play(stub, 2000, Midi(0x90, 60, 100));
+                Play(stub, 0, Midi(0x80, 60, 0));
+                return sound;
             };
             float[] before = note();
 
