@@ -167,9 +167,8 @@ namespace NRenoiseTools.Xrns2MidiApp {
 
 
             foreach (KSDManager.FM8Instrument a in ksdDatas) {
-                // Applies a fixed scale times the square of the instrument's MasterVolume, then
-                // the volume of the first device on the track.
-                a.Gain *= 0.000156f * a.MasterVolume * a.MasterVolume;
+                // Gain already holds the preset's master volume (set by LoadFM8); applies the
+                // volume of the first device on the track.
                 // Assumes the first device in the track's chain is its active track device
                 // ("Channel"). If that device is missing or inactive, index 0 is some other
                 // device, or there is none at all.

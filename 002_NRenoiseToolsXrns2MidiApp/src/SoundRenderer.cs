@@ -51,6 +51,12 @@ namespace NRenoiseTools.Xrns2MidiApp
 
         public void Setup(Control owner)
         {
+            // A session starts with no voice held: a voice still sounding from an earlier session
+            // is swapped, in the song's list, for an idle copy of its instrument.
+            foreach (List<IntPtr> voices in m_Instruments)
+                for (int i = 0; i < voices.Count; i++)
+                    if (SoundRenderInterface.GetNote(voices[i]) != -1)
+                        voices[i] = SoundRenderInterface.DuplicateInstrument(voices[i]);
             m_Device = new Device();
             m_Device.SetCooperativeLevel(owner, CooperativeLevel.Priority);
             WaveFormat format = new WaveFormat

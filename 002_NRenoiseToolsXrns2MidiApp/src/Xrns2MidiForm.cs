@@ -146,6 +146,8 @@ namespace NRenoiseTools.Xrns2MidiApp
             }
             catch (Exception ex)
             {
+                // A song whose loading failed is no converted song: Play and Export stay disabled.
+                midiSong = null;
                 MessageBox.Show(this, "Error while loading song: " + ex.Message + "\r\n" + ex.StackTrace, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -359,9 +361,12 @@ namespace NRenoiseTools.Xrns2MidiApp
             if (m_DragStartPos != trackTime.Value)
             {
                 // The renderer positions are set only when buffering starts, so a moved slider
-                // needs a new session.
+                // needs a new session. A song that was playing resumes through the timer's
+                // auto-start once buffered; a paused one stays paused.
+                bool bWasPlaying = m_bPlaying;
                 StopPlaying();
                 StartBuffering();
+                m_bAutoStartPending = bWasPlaying;
             }
 
             m_WhilePosDrag = false;
