@@ -15,9 +15,9 @@ public class Xrns2MidiTests
     const string Info = "<?xml version=\"1.0\"?><r><info><commonAttr><DisplayName>Bell</DisplayName><Author>A</Author><Comment>C</Comment></commonAttr></info></r>";
 
     /// <summary>
-    /// Lead plays an FM8 bell (master volume 70; C-4 on line 0, OFF on line 8) through a compressor and a reverb;
-    /// Bass plays a TinyFM8 instrument (A#2 on line 4); the master has a reverb. The 16-line
-    /// pattern plays twice.
+    /// Lead plays an FM8 bell (master volume 70; C-4 on line 0, OFF on line 8) through a compressor
+    /// and a reverb; Bass plays a TinyFM8 instrument (A#2 on line 4); the master has a reverb. The
+    /// 16-line pattern plays twice.
     /// </summary>
     public static string DemoSong()
     {
