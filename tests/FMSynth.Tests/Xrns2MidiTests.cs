@@ -14,6 +14,12 @@ public class Xrns2MidiTests
 {
     const string Info = "<?xml version=\"1.0\"?><r><info><commonAttr><DisplayName>Bell</DisplayName><Author>A</Author><Comment>C</Comment></commonAttr></info></r>";
 
+    /// <summary>An FM8 bell instrument at the given master volume.</summary>
+    static string Bell(float masterVolume)
+    {
+        return SongFiles.Instrument("Bell", "FM8", System.Convert.ToBase64String(PresetFiles.ZlibContainer(PresetFiles.PresetBlock("Bell"), masterVolume, Info)));
+    }
+
     /// <summary>
     /// Lead plays an FM8 bell (master volume 70; C-4 on line 0, OFF on line 8) through a compressor
     /// and a reverb; Bass plays a TinyFM8 instrument (A#2 on line 4); the master has a reverb. The
@@ -22,7 +28,7 @@ public class Xrns2MidiTests
     public static string DemoSong()
     {
         return SongFiles.Write(SongFiles.SongXml(
-            SongFiles.Instrument("Bell", "FM8", System.Convert.ToBase64String(PresetFiles.ZlibContainer(PresetFiles.PresetBlock("Bell"), 70, Info))) +
+            Bell(70) +
             SongFiles.Instrument("Keys", "TinyFM8", SongFiles.TinyFM8Chunk(PresetFiles.LzfContainer(PresetFiles.PresetBlock("Keys"), ""))),
             SongFiles.Track("Lead", SongFiles.EffectDevice("CompressorFX", ("Attack", 0.5f), ("Release", 0.5f), ("Thshld", 0.2f), ("Gain", 0.5f), ("Ratio", 0.3f)) +
                 SongFiles.EffectDevice("ReverbFX", ("Difuse1", 0.7f), ("Difuse2", 0.6f), ("BandLmt", 0.9f), ("Time", 0.5f), ("Damping", 0.3f), ("OutGain", 0.5f))) +
@@ -79,7 +85,7 @@ public class Xrns2MidiTests
     public void InactiveTrackIsLeftOut()
     {
         string path = SongFiles.Write(SongFiles.SongXml(
-            SongFiles.Instrument("Bell", "FM8", System.Convert.ToBase64String(PresetFiles.ZlibContainer(PresetFiles.PresetBlock("Bell"), 80, Info))),
+            Bell(80),
             SongFiles.Track("Lead", "") + SongFiles.Track("Muted", "", "Active", "Mute"), "", 16,
             new[] { new[] { SongFiles.Line(0, "C-4"), SongFiles.Line(2, "D-4") } }, 0));
         RenoiseMidiSong midi = Convert(path);
@@ -142,7 +148,7 @@ public class Xrns2MidiTests
     public void ANoteHeldWhenASessionEndsIsSilentInTheNext()
     {
         string path = SongFiles.Write(SongFiles.SongXml(
-            SongFiles.Instrument("Bell", "FM8", System.Convert.ToBase64String(PresetFiles.ZlibContainer(PresetFiles.PresetBlock("Bell"), 80, Info))),
+            Bell(80),
             SongFiles.Track("Lead", ""), "", 16, new[] { new[] { SongFiles.Line(0, "C-4") } }, 0));
         RenoiseMidiSong midi = Convert(path);
         File.Delete(path);
