@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Text;
+using System.Threading.Tasks;
 using KSDManager;
 using Xunit;
 
@@ -53,13 +54,23 @@ public class PresetReaderTests
         TinyFM8.PatchData patch = data.ToPatchData();
         Assert.Equal(52, patch.FM_Matrix[5][2]);
         Assert.Equal(0.035f, data.OP_Env_AbsTime[8][3], 5);
+
+        data = KSDData.LoadFM8(new MemoryStream(PresetFiles.LzfContainer(PresetFiles.PresetBlock("Old"), "Keys")));
+        Stream info = data.Chunks["info"];
+        info.Position = 0;
+        Assert.Contains("FM8-Tag-1=Keys", new StreamReader(info).ReadToEnd());
     }
 
     [Fact]
-    public void RecordWithoutDataTagIsRejected()
+    public void RecordWithoutDataTagOrTextWithoutSectionMarkerIsRejected()
     {
         byte[] file = PresetFiles.ZlibContainer(PresetFiles.PresetBlock("Bad"), 80, Info, "dat?");
         Exception e = Assert.Throws<Exception>(() => FM8Instrument.LoadFM8(new MemoryStream(file)));
+        Assert.Equal("Incorrect file format", e.Message);
+
+        // A text file is no "-in-" container and holds no section marker.
+        Task text = Task.Run(() => KSDData.LoadFM8(new MemoryStream(Encoding.ASCII.GetBytes("Hello, this is no preset at all."))));
+        e = Assert.Throws<AggregateException>(() => text.Wait(5000)).InnerException;
         Assert.Equal("Incorrect file format", e.Message);
     }
 

@@ -182,10 +182,11 @@ namespace KSDManager
         }
         public static KSDData LoadFM8(string KSDFile)
         {
-            FileStream fs = new FileStream(KSDFile, FileMode.Open, FileAccess.Read);
-            KSDData R = LoadFM8(fs);
-            fs.Close();
-            return R;
+            using (FileStream fs = new FileStream(KSDFile, FileMode.Open, FileAccess.Read))
+            {
+                KSDData R = LoadFM8(fs);
+                return R;
+            }
         }
         /// <summary>
         /// A stream starting with "-in-" is the chunked zlib container; anything else is read as
@@ -260,13 +261,13 @@ namespace KSDManager
         /// <summary>
         /// Steps in 20-byte strides: a 5-byte marker, compared as uppercase dashed hex, and on a
         /// mismatch 15 more bytes recorded as skipped. The section argument must use that format.
-        /// The marker is consumed.
+        /// The marker is consumed; reaching the end of the stream first throws the format error.
         /// </summary>
         static void LoadNFM8_ReadUntilSection(BinaryReader br, List<string> items, string section)
         {
             while (true)
             {
-                string t1 = BitConverter.ToString(br.ReadBytes(5)).ToUpper();
+                string t1 = BitConverter.ToString(ReadBlock(br, 5)).ToUpper();
                 if (t1 == section) break;
                 items.Add("SkipData=" + BitConverter.ToString(br.ReadBytes(15)));
             }
@@ -388,6 +389,7 @@ namespace KSDManager
             StreamWriter bw = new StreamWriter(new MemoryStream());
             foreach (string st in info)
                 bw.WriteLine(st);
+            bw.Flush();
             R.Add("info", bw.BaseStream);
             return R;
         }
