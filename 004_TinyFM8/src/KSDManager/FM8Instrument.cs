@@ -117,10 +117,11 @@ namespace KSDManager
 		}
 		public static FM8Instrument Load(string KSDFile)
 		{
-			FileStream fs = new FileStream(KSDFile, FileMode.Open, FileAccess.Read);
-			FM8Instrument data = LoadFM8(fs);
-			fs.Close();
-			return data;
+			using (FileStream fs = new FileStream(KSDFile, FileMode.Open, FileAccess.Read))
+			{
+				FM8Instrument data = LoadFM8(fs);
+				return data;
+			}
 		}
 		public float Gain = 1.0f;
 		public int MasterVolume = 80;

@@ -94,7 +94,8 @@ namespace TinyFM8
             plist[0] = new System.Drawing.Point(plist[0].X,(int)envControl.P2V_TransY(0));
             plist[GraphPoints + 1] = new System.Drawing.Point(plist[GraphPoints].X, (int)envControl.P2V_TransY(0));
 
-            g.FillPolygon(new SolidBrush(System.Drawing.Color.FromArgb(80,System.Drawing.Color.LightBlue)), plist);
+            using (SolidBrush fill = new SolidBrush(System.Drawing.Color.FromArgb(80,System.Drawing.Color.LightBlue)))
+                g.FillPolygon(fill, plist);
             g.DrawLines(System.Drawing.Pens.LightBlue, plist);
 
             // -1 means the envelope has no sustain loop start, so no marker is drawn.
