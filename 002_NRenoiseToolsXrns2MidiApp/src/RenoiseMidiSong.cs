@@ -118,8 +118,8 @@ namespace NRenoiseTools.Xrns2MidiApp {
                     //get instruemnts data from plugin data
                     ksdSoundData = null;
                     // VST_Identfier is only set for active plugin instruments. An instrument whose
-                    // plugin is inactive reaches this line with that field unset.
-                    switch (m_Instruments[i].VST_Identfier.ToUpper()) {
+                    // plugin is inactive reaches this line with that field unset and is unsupported.
+                    switch (m_Instruments[i].VST_Identfier?.ToUpper()) {
 						case "FM8":
 							ksdSoundData = KSDManager.FM8Instrument.LoadFM8(new System.IO.MemoryStream(m_Instruments[i].VST_chunkData));
 							break;
@@ -449,15 +449,14 @@ namespace NRenoiseTools.Xrns2MidiApp {
                         }
                     }
 
-                    if (noteID >= 0) {
+                    // An instrument that did not load, for example an unsupported plugin, has no
+                    // m_InstrumentMap entry, so its notes are left out.
+                    if (noteID >= 0 && m_InstrumentMap.ContainsKey(InstIndex)) {
                         // The stored pitch is already shifted, so the release event above sends
                         // the same value the note-on sent.
                         noteID -= m_Instruments[InstIndex].shiftBaseNote;
                         ni = new NoteInfo(InstIndex, noteID, Volume);
                         m_LastPlayedNote.Add(Index, ni);
-                        // m_InstrumentMap throws if the instrument did not load, for example an
-                        // unsupported plugin. It also throws if the instrument was only seen on
-                        // tracks that the loader skipped, such as inactive ones.
                         AddEvent(LineIndexInSong, m_InstrumentMap[InstIndex], noteID, Volume);
                     }
                 }

@@ -203,9 +203,14 @@ namespace NRenoiseTools.Xrns2MidiApp
 
         private void Threaded_NoteCommand(int Index)
         {
+            // The session that sends the event. A reload or a seek can replace it before the queued
+            // call runs; Index then belongs to the old session's song and is dropped.
+            SoundRenderer session = sr;
             // Scroll the line - this has to be done in UI thread
             BeginInvoke( new MethodInvoker(() =>
             {
+                if (session != sr)
+                    return;
                 // Get track index for this command and hightlight it
                 int nTrack = SoundRenderInterface.GetTrackIndex(midiSong.InstrumentsHandles[midiSong.SongEvents[Index][1]].First());
                 string note = "";
@@ -357,8 +362,8 @@ namespace NRenoiseTools.Xrns2MidiApp
         /// </summary>
         private void trackTime_MouseUp(object sender, MouseEventArgs e)
         {
-            // Compare drag start and end. Restart playing from point if needed
-            if (m_DragStartPos != trackTime.Value)
+            // Compare drag start and end. Restart playing from point if needed, once a song is loaded
+            if (m_DragStartPos != trackTime.Value && midiSong != null)
             {
                 // The renderer positions are set only when buffering starts, so a moved slider
                 // needs a new session. A song that was playing resumes through the timer's

@@ -14,10 +14,10 @@ static class SongFiles
             devices + "</Devices></FilterDevices></SequencerTrack>";
     }
 
-    public static string Instrument(string name, string plugin, string chunk)
+    public static string Instrument(string name, string plugin, string chunk, bool active = true)
     {
         return "<Instrument><Name>" + name + "</Name><PluginProperties><BaseNote>48</BaseNote><Volume>0</Volume><PluginDevice>" +
-            "<IsActive>true</IsActive><PluginIdentifier>" + plugin + "</PluginIdentifier><ParameterChunk>" + chunk +
+            "<IsActive>" + (active ? "true" : "false") + "</IsActive><PluginIdentifier>" + plugin + "</PluginIdentifier><ParameterChunk>" + chunk +
             "</ParameterChunk></PluginDevice></PluginProperties></Instrument>";
     }
 

@@ -81,16 +81,29 @@ public class Xrns2MidiTests
         Assert.EndsWith("#define MASTER_FX_PROCESS".PadRight(100) + "\\\r\n    FM8_ReverbRender(m_LReverbs[1], m_RReverbs[1], LineSumBuf, SAMPLES_PER_LINE);\r\n\r\n", midi.Code);
     }
 
-    [Fact]
-    public void InactiveTrackIsLeftOut()
+    /// <summary>Runs action while a timer closes every window but keep that it opens, such as a message box.</summary>
+    static void ClosingMessageBoxes(Action action, Form keep = null)
     {
+        using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50, Enabled = true })
+        {
+            closer.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != keep).ToList()) box.Close(); };
+            action();
+        }
+    }
+
+    [Fact]
+    public void InactiveTrackAndInstrumentsThatAreNoFM8AreLeftOut()
+    {
+        // Drums plays a sample instrument, whose plug-in device is inactive; Pads an unsupported plug-in.
         string path = SongFiles.Write(SongFiles.SongXml(
-            Bell(80),
-            SongFiles.Track("Lead", "") + SongFiles.Track("Muted", "", "Active", "Mute"), "", 16,
-            new[] { new[] { SongFiles.Line(0, "C-4"), SongFiles.Line(2, "D-4") } }, 0));
-        RenoiseMidiSong midi = Convert(path);
+            Bell(80) + SongFiles.Instrument("Sample", "", "", false) + SongFiles.Instrument("Pad", "OtherSynth", "AAAA"),
+            SongFiles.Track("Lead", "") + SongFiles.Track("Muted", "", "Active", "Mute") + SongFiles.Track("Drums", "") + SongFiles.Track("Pads", ""), "", 16,
+            new[] { new[] { SongFiles.Line(0, "C-4"), SongFiles.Line(2, "D-4"), SongFiles.Line(0, "C-4", "01"), SongFiles.Line(2, "D-4", "02") } }, 0));
+        RenoiseMidiSong midi = null;
+        ClosingMessageBoxes(() => midi = Convert(path));
         File.Delete(path);
         Assert.Equal(new[] { "0 0 48 128" }, midi.SongEvents.Select(e => string.Join(" ", e)));
+        Assert.Single(midi.InstrumentsHandles);
     }
 
     /// <summary>A renderer session from line on, as the form starts it, buffered; wav null records nothing.</summary>
@@ -190,6 +203,10 @@ public class Xrns2MidiTests
             Button export = (Button)form.Controls.Find("btnExport", true).Single();
             TrackBar time = (TrackBar)form.Controls.Find("trackTime", true).Single();
             ProgressBar buffering = (ProgressBar)form.Controls.Find("progressBuffering", true).Single();
+            // A seek before any song is loaded starts nothing; the song then buffers from line 5.
+            Call(form, "trackTime_MouseDown");
+            time.Value = 5;
+            Call(form, "trackTime_MouseUp");
             FieldInfo file = typeof(Xrns2MidiForm).GetField("m_RenoiseFilename", BindingFlags.NonPublic | BindingFlags.Instance);
             file.SetValue(form, path);
             Call(form, "btnReload_Click");
@@ -216,10 +233,7 @@ public class Xrns2MidiTests
             path = SongFiles.Write(SongFiles.SongXml(SongFiles.Instrument("Pad", "OtherSynth", "AAAA"), SongFiles.Track("Lead", ""), "", 16,
                 new[] { new[] { SongFiles.Line(0, "C-4") } }, 0));
             file.SetValue(form, path);
-            System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50, Enabled = true };
-            closer.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList()) box.Close(); };
-            Call(form, "btnReload_Click");
-            closer.Dispose();
+            ClosingMessageBoxes(() => Call(form, "btnReload_Click"), form);
             Pump(() => !play.Enabled);
             Assert.False(play.Enabled);
             Assert.False(export.Enabled);
