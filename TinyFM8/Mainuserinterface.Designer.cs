@@ -34,17 +34,17 @@ namespace TinyFM8
         {
             System.Windows.Forms.ListViewGroup listViewGroup1 = new System.Windows.Forms.ListViewGroup("g1", System.Windows.Forms.HorizontalAlignment.Left);
             System.Windows.Forms.ListViewGroup listViewGroup2 = new System.Windows.Forms.ListViewGroup("g2", System.Windows.Forms.HorizontalAlignment.Left);
-            BufferedGraphicsContextExample.EnvelopeEditor.GraphPoint graphPoint1 = new BufferedGraphicsContextExample.EnvelopeEditor.GraphPoint();
+            TinyFM8.Controls.EnvelopeEditor.GraphPoint graphPoint1 = new TinyFM8.Controls.EnvelopeEditor.GraphPoint();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainUserInterface));
-            BufferedGraphicsContextExample.EnvelopeEditor.GraphPoint graphPoint2 = new BufferedGraphicsContextExample.EnvelopeEditor.GraphPoint();
+            TinyFM8.Controls.EnvelopeEditor.GraphPoint graphPoint2 = new TinyFM8.Controls.EnvelopeEditor.GraphPoint();
             this.button1 = new System.Windows.Forms.Button();
             this.btnImportFM8 = new System.Windows.Forms.Button();
             this.listView1 = new System.Windows.Forms.ListView();
             this.clmInstName = new System.Windows.Forms.ColumnHeader();
-            this.knobUnisonDetune = new BufferedGraphicsContextExample.KnobControl();
+            this.knobUnisonDetune = new TinyFM8.Controls.KnobControl();
             this.lblsUnisonDetune = new System.Windows.Forms.Label();
             this.lblsUnisonPan = new System.Windows.Forms.Label();
-            this.knobUnisonPan = new BufferedGraphicsContextExample.KnobControl();
+            this.knobUnisonPan = new TinyFM8.Controls.KnobControl();
             this.lblsNrOfVoices = new System.Windows.Forms.Label();
             this.lblsNrUnisonVoices = new System.Windows.Forms.Label();
             this.tabMain = new System.Windows.Forms.TabControl();
@@ -52,7 +52,7 @@ namespace TinyFM8
             this.grpPitchEnv = new System.Windows.Forms.GroupBox();
             this.textPitchEnv = new System.Windows.Forms.TextBox();
             this.pnlPitchEnv = new System.Windows.Forms.Panel();
-            this.envelopePitch = new BufferedGraphicsContextExample.EnvelopeEditor();
+            this.envelopePitch = new TinyFM8.Controls.EnvelopeEditor();
             this.grpDetails = new System.Windows.Forms.GroupBox();
             this.txtComment = new System.Windows.Forms.TextBox();
             this.lblsName = new System.Windows.Forms.Label();
@@ -62,7 +62,7 @@ namespace TinyFM8
             this.lblsComments = new System.Windows.Forms.Label();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.lblsPitchTrans = new System.Windows.Forms.Label();
-            this.knobPitchScaling = new BufferedGraphicsContextExample.KnobControl();
+            this.knobPitchScaling = new TinyFM8.Controls.KnobControl();
             this.updwnPitchTransp = new System.Windows.Forms.NumericUpDown();
             this.lblsPitchScaling = new System.Windows.Forms.Label();
             this.grpVoices = new System.Windows.Forms.GroupBox();
@@ -71,13 +71,13 @@ namespace TinyFM8
             this.tabPage2 = new System.Windows.Forms.TabPage();
             this.textOscEnv = new System.Windows.Forms.TextBox();
             this.panel3 = new System.Windows.Forms.Panel();
-            this.envelopeOscEnv = new BufferedGraphicsContextExample.EnvelopeEditor();
+            this.envelopeOscEnv = new TinyFM8.Controls.EnvelopeEditor();
             this.pnlControlsPage = new System.Windows.Forms.Panel();
             this.panelOpZ1 = new TinyFM8.UserControls.panelOpZ();
             this.panelOpX1 = new TinyFM8.UserControls.panelOpX();
             this.panelOpOsc1 = new TinyFM8.UserControls.panelOpOsc();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.fmMatrixControl1 = new BufferedGraphicsContextExample.FMMatrixControl();
+            this.fmMatrixControl1 = new TinyFM8.Controls.FMMatrixControl();
             this.btnSave = new System.Windows.Forms.Button();
             this.button2 = new System.Windows.Forms.Button();
             this.tabMain.SuspendLayout();
@@ -271,7 +271,7 @@ namespace TinyFM8
             this.envelopePitch.Dock = System.Windows.Forms.DockStyle.Fill;
             this.envelopePitch.Location = new System.Drawing.Point(0, 0);
             this.envelopePitch.Name = "envelopeOsc";
-            this.envelopePitch.Points = new BufferedGraphicsContextExample.EnvelopeEditor.GraphPoint[] {
+            this.envelopePitch.Points = new TinyFM8.Controls.EnvelopeEditor.GraphPoint[] {
         graphPoint1};
             this.envelopePitch.Size = new System.Drawing.Size(397, 91);
             this.envelopePitch.TabIndex = 1;
@@ -488,7 +488,7 @@ namespace TinyFM8
             this.envelopeOscEnv.Dock = System.Windows.Forms.DockStyle.Fill;
             this.envelopeOscEnv.Location = new System.Drawing.Point(0, 0);
             this.envelopeOscEnv.Name = "envelopeOscEnv";
-            this.envelopeOscEnv.Points = new BufferedGraphicsContextExample.EnvelopeEditor.GraphPoint[] {
+            this.envelopeOscEnv.Points = new TinyFM8.Controls.EnvelopeEditor.GraphPoint[] {
         graphPoint2};
             this.envelopeOscEnv.Size = new System.Drawing.Size(420, 116);
             this.envelopeOscEnv.TabIndex = 0;
@@ -605,10 +605,10 @@ namespace TinyFM8
         private Button btnImportFM8;
         private ListView listView1;
         private ColumnHeader clmInstName;
-        private BufferedGraphicsContextExample.KnobControl knobUnisonDetune;
+        private TinyFM8.Controls.KnobControl knobUnisonDetune;
         private Label lblsUnisonDetune;
         private Label lblsUnisonPan;
-        private BufferedGraphicsContextExample.KnobControl knobUnisonPan;
+        private TinyFM8.Controls.KnobControl knobUnisonPan;
         private Label lblsNrOfVoices;
         private Label lblsNrUnisonVoices;
         private TabControl tabMain;
@@ -621,13 +621,13 @@ namespace TinyFM8
         private Label lblsAuthor;
         private NumericUpDown updwnUnisonVoices;
         private NumericUpDown updwnNrOfVoices;
-        private BufferedGraphicsContextExample.FMMatrixControl fmMatrixControl1;
+        private TinyFM8.Controls.FMMatrixControl fmMatrixControl1;
         private Panel panel3;
         private Panel pnlControlsPage;
         private Panel panel1;
         private GroupBox grpVoices;
         private GroupBox groupBox2;
-        private BufferedGraphicsContextExample.KnobControl knobPitchScaling;
+        private TinyFM8.Controls.KnobControl knobPitchScaling;
         private Label lblsPitchTrans;
         private Label lblsPitchScaling;
         private NumericUpDown updwnPitchTransp;
@@ -640,9 +640,9 @@ namespace TinyFM8
         private UserControls.panelOpOsc panelOpOsc1;
         private UserControls.panelOpX panelOpX1;
         private UserControls.panelOpZ panelOpZ1;
-        private BufferedGraphicsContextExample.EnvelopeEditor envelopeOscEnv;
+        private TinyFM8.Controls.EnvelopeEditor envelopeOscEnv;
         private TextBox textOscEnv;
         private TextBox textPitchEnv;
-        private BufferedGraphicsContextExample.EnvelopeEditor envelopePitch;
+        private TinyFM8.Controls.EnvelopeEditor envelopePitch;
     }
 }

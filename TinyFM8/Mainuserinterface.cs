@@ -65,7 +65,7 @@ namespace TinyFM8
             CustomPaintEnv(e.Graphics, this.fmMatrixControl1.SelectedOP, envelopeOscEnv);
         }
 
-        void CustomPaintEnv(Graphics g, int OpIndex, BufferedGraphicsContextExample.EnvelopeEditor envControl)
+        void CustomPaintEnv(Graphics g, int OpIndex, TinyFM8.Controls.EnvelopeEditor envControl)
         {
 
 

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace BufferedGraphicsContextExample
+namespace TinyFM8.Controls
 {
     /// <summary>
     /// Shows an envelope from StartX to EndX seconds, levels 0 to 1 from bottom to top. The owner

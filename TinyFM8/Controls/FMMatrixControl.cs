@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace BufferedGraphicsContextExample
+namespace TinyFM8.Controls
 {
     /// <summary>
     /// The FM matrix: a row for each of the eight operators (A-F, X, Z) with the eight amounts by

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace BufferedGraphicsContextExample
+namespace TinyFM8.Controls
 {
     /// <summary>
     /// A knob: a value between MinValue and MaxValue, drawn as one of the ImagesInStrip frames

@@ -27,7 +27,7 @@ namespace TinyFM8.UserControls {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(panelOpOsc));
             this.updwnRadio = new System.Windows.Forms.NumericUpDown();
             this.lblsRatio = new System.Windows.Forms.Label();
-            this.knobVelocity = new BufferedGraphicsContextExample.KnobControl();
+            this.knobVelocity = new TinyFM8.Controls.KnobControl();
             this.lblsVelocity = new System.Windows.Forms.Label();
             this.updwnOffset = new System.Windows.Forms.NumericUpDown();
             this.lblsOffset = new System.Windows.Forms.Label();
@@ -249,7 +249,7 @@ namespace TinyFM8.UserControls {
 
         private System.Windows.Forms.NumericUpDown updwnRadio;
         private System.Windows.Forms.Label lblsRatio;
-        private BufferedGraphicsContextExample.KnobControl knobVelocity;
+        private TinyFM8.Controls.KnobControl knobVelocity;
         private System.Windows.Forms.Label lblsVelocity;
         private System.Windows.Forms.NumericUpDown updwnOffset;
         private System.Windows.Forms.Label lblsOffset;

@@ -72,16 +72,16 @@ namespace TinyFM8.UserControls
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(panelOpX));
-            this.knobSatLimit = new BufferedGraphicsContextExample.KnobControl();
+            this.knobSatLimit = new TinyFM8.Controls.KnobControl();
             this.lblsVelocity = new System.Windows.Forms.Label();
             this.grpSaturator = new System.Windows.Forms.GroupBox();
-            this.knobSatGain = new BufferedGraphicsContextExample.KnobControl();
+            this.knobSatGain = new TinyFM8.Controls.KnobControl();
             this.label1 = new System.Windows.Forms.Label();
             this.grpNoiseGenerator = new System.Windows.Forms.GroupBox();
-            this.knobNoiseReso = new BufferedGraphicsContextExample.KnobControl();
+            this.knobNoiseReso = new TinyFM8.Controls.KnobControl();
             this.label4 = new System.Windows.Forms.Label();
-            this.knobNoiseCutoff = new BufferedGraphicsContextExample.KnobControl();
-            this.knobNoiseAmp = new BufferedGraphicsContextExample.KnobControl();
+            this.knobNoiseCutoff = new TinyFM8.Controls.KnobControl();
+            this.knobNoiseAmp = new TinyFM8.Controls.KnobControl();
             this.label2 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
             this.grpSaturator.SuspendLayout();
@@ -252,16 +252,16 @@ namespace TinyFM8.UserControls
 
         #endregion
 
-        private BufferedGraphicsContextExample.KnobControl knobSatLimit;
+        private TinyFM8.Controls.KnobControl knobSatLimit;
         private System.Windows.Forms.Label lblsVelocity;
         private System.Windows.Forms.GroupBox grpSaturator;
-        private BufferedGraphicsContextExample.KnobControl knobSatGain;
+        private TinyFM8.Controls.KnobControl knobSatGain;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.GroupBox grpNoiseGenerator;
-        private BufferedGraphicsContextExample.KnobControl knobNoiseReso;
+        private TinyFM8.Controls.KnobControl knobNoiseReso;
         private System.Windows.Forms.Label label4;
-        private BufferedGraphicsContextExample.KnobControl knobNoiseCutoff;
-        private BufferedGraphicsContextExample.KnobControl knobNoiseAmp;
+        private TinyFM8.Controls.KnobControl knobNoiseCutoff;
+        private TinyFM8.Controls.KnobControl knobNoiseAmp;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;
 

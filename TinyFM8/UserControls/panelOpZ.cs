@@ -69,23 +69,23 @@ namespace TinyFM8.UserControls
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(panelOpZ));
             this.grpFilter = new System.Windows.Forms.GroupBox();
-            this.knobCutOff = new BufferedGraphicsContextExample.KnobControl();
+            this.knobCutOff = new TinyFM8.Controls.KnobControl();
             this.lblCutOff = new System.Windows.Forms.Label();
-            this.knobReso1 = new BufferedGraphicsContextExample.KnobControl();
+            this.knobReso1 = new TinyFM8.Controls.KnobControl();
             this.lblReso1 = new System.Windows.Forms.Label();
-            this.knobMode1 = new BufferedGraphicsContextExample.KnobControl();
+            this.knobMode1 = new TinyFM8.Controls.KnobControl();
             this.lblMode1 = new System.Windows.Forms.Label();
             this.grpFilter2 = new System.Windows.Forms.GroupBox();
-            this.knobSpread = new BufferedGraphicsContextExample.KnobControl();
+            this.knobSpread = new TinyFM8.Controls.KnobControl();
             this.lblSpread = new System.Windows.Forms.Label();
-            this.knobReso2 = new BufferedGraphicsContextExample.KnobControl();
+            this.knobReso2 = new TinyFM8.Controls.KnobControl();
             this.lblReso2 = new System.Windows.Forms.Label();
-            this.knobMode2 = new BufferedGraphicsContextExample.KnobControl();
+            this.knobMode2 = new TinyFM8.Controls.KnobControl();
             this.lblMode2 = new System.Windows.Forms.Label();
             this.grpRouting = new System.Windows.Forms.GroupBox();
-            this.knobRouting = new BufferedGraphicsContextExample.KnobControl();
+            this.knobRouting = new TinyFM8.Controls.KnobControl();
             this.lblRouting = new System.Windows.Forms.Label();
-            this.knobMix = new BufferedGraphicsContextExample.KnobControl();
+            this.knobMix = new TinyFM8.Controls.KnobControl();
             this.lblMix = new System.Windows.Forms.Label();
             this.grpFilter.SuspendLayout();
             this.grpFilter2.SuspendLayout();
@@ -347,23 +347,23 @@ namespace TinyFM8.UserControls
         #endregion
 
         private System.Windows.Forms.GroupBox grpFilter;
-        private BufferedGraphicsContextExample.KnobControl knobCutOff;
+        private TinyFM8.Controls.KnobControl knobCutOff;
         private System.Windows.Forms.Label lblCutOff;
-        private BufferedGraphicsContextExample.KnobControl knobReso1;
+        private TinyFM8.Controls.KnobControl knobReso1;
         private System.Windows.Forms.Label lblReso1;
-        private BufferedGraphicsContextExample.KnobControl knobMode1;
+        private TinyFM8.Controls.KnobControl knobMode1;
         private System.Windows.Forms.Label lblMode1;
         private System.Windows.Forms.GroupBox grpFilter2;
-        private BufferedGraphicsContextExample.KnobControl knobSpread;
+        private TinyFM8.Controls.KnobControl knobSpread;
         private System.Windows.Forms.Label lblSpread;
-        private BufferedGraphicsContextExample.KnobControl knobReso2;
+        private TinyFM8.Controls.KnobControl knobReso2;
         private System.Windows.Forms.Label lblReso2;
-        private BufferedGraphicsContextExample.KnobControl knobMode2;
+        private TinyFM8.Controls.KnobControl knobMode2;
         private System.Windows.Forms.Label lblMode2;
         private System.Windows.Forms.GroupBox grpRouting;
-        private BufferedGraphicsContextExample.KnobControl knobRouting;
+        private TinyFM8.Controls.KnobControl knobRouting;
         private System.Windows.Forms.Label lblRouting;
-        private BufferedGraphicsContextExample.KnobControl knobMix;
+        private TinyFM8.Controls.KnobControl knobMix;
         private System.Windows.Forms.Label lblMix;
     }
 }

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using BufferedGraphicsContextExample;
+using TinyFM8.Controls;
 using Jacobi.Vst.Core;
 using TinyFM8;
 using Xunit;
