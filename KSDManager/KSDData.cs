@@ -107,7 +107,6 @@ namespace KSDManager
             Dictionary<string, Stream> R = new Dictionary<string, Stream>();
             System.IO.BinaryReader br = new BinaryReader(inStream);
 
-            int chunkIndex = 0;
             inStream.Position = 60;
 
             // The loop ends only when a record finishes exactly at the end of the stream.

@@ -1,7 +1,6 @@
 using Jacobi.Vst.Framework;
 using Jacobi.Vst.Framework.Plugin;
 using Jacobi.Vst.Core;
-using Jacobi.Vst.Core.Plugin;
 
 namespace ReverbFX
 {

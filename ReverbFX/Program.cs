@@ -1,10 +1,8 @@
 using System;
-using Jacobi.Vst.Framework.Host;
 using System.Drawing;
 using Jacobi.Vst.Core;
 using System.Windows.Forms;
 using Jacobi.Vst.Framework.Plugin;
-using Jacobi.Vst.Framework.Common;
 using Jacobi.Vst.Framework;
 using KSDManager;
 using System.Runtime.InteropServices;

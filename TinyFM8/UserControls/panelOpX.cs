@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Jacobi.Vst.Core;
-using Jacobi.Vst.Core.Host;
 using Jacobi.Vst.Framework.Plugin;
 using Jacobi.Vst.Framework;
 

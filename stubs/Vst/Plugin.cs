@@ -46,12 +46,6 @@ namespace Jacobi.Vst.Core
     }
 }
 
-// The project's files import these namespaces; nothing that they call lives there.
-namespace Jacobi.Vst.Core.Host { internal static class Namespace { } }
-namespace Jacobi.Vst.Core.Plugin { internal static class Namespace { } }
-namespace Jacobi.Vst.Framework.Host { internal static class Namespace { } }
-namespace Jacobi.Vst.Framework.Common { internal static class Namespace { } }
-
 namespace Jacobi.Vst.Framework
 {
     using Jacobi.Vst.Core;
