@@ -12,7 +12,7 @@ namespace KSDManager
 		public Dictionary<string, Stream> Chunks;
 		public KSDBlock1 Data;
 		public string Name;
-		public string Authour;
+		public string Author;
 		public string Comment;
 		static void CopyStream(Stream input, Stream output)
 		{
@@ -42,10 +42,10 @@ namespace KSDManager
 		{
 			byte[] dt = new byte[System.Runtime.InteropServices.Marshal.SizeOf(typeof(T))];
 			fs.Read(dt, 0, System.Runtime.InteropServices.Marshal.SizeOf(typeof(T)));
-			System.Runtime.InteropServices.GCHandle dtHandle = System.Runtime.InteropServices.GCHandle.Alloc(dt, System.Runtime.InteropServices.GCHandleType.Pinned);
-			T dtt = (T)System.Runtime.InteropServices.Marshal.PtrToStructure(dtHandle.AddrOfPinnedObject(), typeof(T));
-			dtHandle.Free();
-			return dtt;
+			System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.Alloc(dt, System.Runtime.InteropServices.GCHandleType.Pinned);
+			T value = (T)System.Runtime.InteropServices.Marshal.PtrToStructure(handle.AddrOfPinnedObject(), typeof(T));
+			handle.Free();
+			return value;
 		}
 		private static byte[] ReadChunkBytes(BinaryReader br, long count)
 		{
@@ -77,7 +77,7 @@ namespace KSDManager
 				data.Name = Name;
 			string Author = nodes[0].SelectSingleNode("Author").InnerText;
 			if (!string.IsNullOrEmpty(Author))
-				data.Authour = Author;
+				data.Author = Author;
 			string Comment = nodes[0].SelectSingleNode("Comment").InnerText;
 			if (!string.IsNullOrEmpty(Comment))
 				data.Comment = Comment;
@@ -90,14 +90,14 @@ namespace KSDManager
 			inStream.Position = 0x3c;
 			while (inStream.Position != inStream.Length)
 			{
-				string blki3 = FlipString(BytesToString(inrd.ReadChars(4)));
-				if (blki3 != "data")
+				string fileTag = FlipString(BytesToString(inrd.ReadChars(4)));
+				if (fileTag != "data")
 					throw new Exception("Incorrect file format");
 				UInt32 size = inrd.ReadUInt32();
 				string blkid = FlipString(BytesToString(inrd.ReadChars(4)));
-				string ziped = FlipString(BytesToString(inrd.ReadChars(4)));
+				string zlibTag = FlipString(BytesToString(inrd.ReadChars(4)));
 				UInt32 unzSize = inrd.ReadUInt32();
-				UInt32 zeror = inrd.ReadUInt32();
+				UInt32 flags = inrd.ReadUInt32();
 				byte[] dt = ReadChunkBytes(inrd, unzSize);
 				MemoryStream _in = new MemoryStream(dt);
 				MemoryStream _out = new MemoryStream();
@@ -210,18 +210,18 @@ namespace KSDManager
 				switch (b[4])
 				{
 					case 108: // l
-						BinaryReader bb00 = new BinaryReader(new MemoryStream(b, 52, b.Length - 52));
-						info.Add("InstrumentName=" + NFM8_ReadString(bb00));
-						info.Add("Author=" + NFM8_ReadString(bb00));
-						info.Add("Company=" + NFM8_ReadString(bb00));
-						info.Add("Comments=" + NFM8_ReadString(bb00));
-						info.Add("Unknown-1=" + BitConverter.ToString(bb00.ReadBytes(40)));
-						info.Add("FM8-Tag-1=" + NFM8_ReadString(bb00));
+						BinaryReader infoReader = new BinaryReader(new MemoryStream(b, 52, b.Length - 52));
+						info.Add("InstrumentName=" + NFM8_ReadString(infoReader));
+						info.Add("Author=" + NFM8_ReadString(infoReader));
+						info.Add("Company=" + NFM8_ReadString(infoReader));
+						info.Add("Comments=" + NFM8_ReadString(infoReader));
+						info.Add("Unknown-1=" + BitConverter.ToString(infoReader.ReadBytes(40)));
+						info.Add("FM8-Tag-1=" + NFM8_ReadString(infoReader));
 
 						break;
 					case 121: // y
-						BinaryReader bb11 = new BinaryReader(new MemoryStream(b, 56, b.Length - 56));
-						string id = NFM8_ReadString(bb11);
+						BinaryReader tagReader = new BinaryReader(new MemoryStream(b, 56, b.Length - 56));
+						string id = NFM8_ReadString(tagReader);
 
 						if (id == "")
 							break;
@@ -230,42 +230,42 @@ namespace KSDManager
 						{
 							for (int i = 0; i < 8; i++)
 							{
-								UInt32 n = bb11.ReadUInt32();
-								string sz = NFM8_ReadString(bb11);
-								UInt32 n1 = bb11.ReadUInt32();
-								Single s1 = bb11.ReadSingle();
-								UInt32 n2 = bb11.ReadUInt32();
-								UInt32 n3 = bb11.ReadUInt32();
+								UInt32 n = tagReader.ReadUInt32();
+								string sz = NFM8_ReadString(tagReader);
+								UInt32 n1 = tagReader.ReadUInt32();
+								Single s1 = tagReader.ReadSingle();
+								UInt32 n2 = tagReader.ReadUInt32();
+								UInt32 n3 = tagReader.ReadUInt32();
 								info.Add(g.ToString() + "_" + i.ToString() + String.Format("={0}, {1}, {2}, {3}, {4}, {5}", n, sz, n1, s1, n2, n3));
 							}
-							UInt32 a = bb11.ReadUInt32();
-							UInt32 b0 = bb11.ReadUInt32();
+							UInt32 a = tagReader.ReadUInt32();
+							UInt32 b0 = tagReader.ReadUInt32();
 							info.Add(g.ToString() + "_EOL=" + String.Format("{0}, {1}", a, b0));
 							if (b0 != 8)
 								break;
-							string s01 = NFM8_ReadString(bb11);
+							string rowName = NFM8_ReadString(tagReader);
 						}
 						break;
 
 					case 116: // t
-						BinaryReader bb33 = new BinaryReader(new MemoryStream(b));
+						BinaryReader presetReader = new BinaryReader(new MemoryStream(b));
 
-						NFM8_ReadUntilSection(bb33, info, "44-53-49-4E-01");
-						info.Add("prst_header=" + BitConverter.ToString(bb33.ReadBytes(20)));
-						UInt32 dataLenght = bb33.ReadUInt32();
-						byte[] data = ReadChunkBytes(bb33, dataLenght);
-						byte[] data1 = new byte[128 * 1024];
+						NFM8_ReadUntilSection(presetReader, info, "44-53-49-4E-01");
+						info.Add("prst_header=" + BitConverter.ToString(presetReader.ReadBytes(20)));
+						UInt32 compressedLength = presetReader.ReadUInt32();
+						byte[] compressedData = ReadChunkBytes(presetReader, compressedLength);
+						byte[] uncompressedData = new byte[128 * 1024];
 						CLZF decomp = new CLZF();
-						int rrr=decomp.lzf_decompress(data, data.Length, data1, data1.Length);
-						BinaryReader qqw00 = new BinaryReader(new MemoryStream(data1, 0, rrr));
-						info.Add("prst_header=" + BitConverter.ToString(qqw00.ReadBytes(12)));
-						byte[] heade_1 = NFM8_ReadSection(qqw00, info);
-						byte[] heade_2 = NFM8_ReadSection(qqw00, info);
-						info.Add("prst_heade_1r=" + BitConverter.ToString(heade_1));
-						int index00 = IndexOf(heade_2, new byte[] { (byte)'E', 0x38, (byte)'M', (byte)'F' }, 0);
-						BinaryReader qqw = new BinaryReader(new MemoryStream(heade_2));
-						info.Add("prst_heade_1r=" + BitConverter.ToString(qqw.ReadBytes(index00)));
-						byte[] finalOut= qqw.ReadBytes((int)qqw.BaseStream.Length-(int)qqw.BaseStream.Position);
+						int uncompressedLength=decomp.lzf_decompress(compressedData, compressedData.Length, uncompressedData, uncompressedData.Length);
+						BinaryReader uncompressedReader = new BinaryReader(new MemoryStream(uncompressedData, 0, uncompressedLength));
+						info.Add("prst_header=" + BitConverter.ToString(uncompressedReader.ReadBytes(12)));
+						byte[] header = NFM8_ReadSection(uncompressedReader, info);
+						byte[] body = NFM8_ReadSection(uncompressedReader, info);
+						info.Add("prst_heade_1r=" + BitConverter.ToString(header));
+						int markerIndex = IndexOf(body, new byte[] { (byte)'E', 0x38, (byte)'M', (byte)'F' }, 0);
+						BinaryReader bodyReader = new BinaryReader(new MemoryStream(body));
+						info.Add("prst_heade_1r=" + BitConverter.ToString(bodyReader.ReadBytes(markerIndex)));
+						byte[] finalOut= bodyReader.ReadBytes((int)bodyReader.BaseStream.Length-(int)bodyReader.BaseStream.Position);
 						chunks.Add("prst", new MemoryStream(finalOut));
 						break;
 				}
@@ -370,7 +370,7 @@ namespace KSDManager
 		{
 			TinyFM8.PatchData pd = new TinyFM8.PatchData();
 			pd.DisplayName = Name;
-			pd.AuthorName = Authour;
+			pd.AuthorName = Author;
 			pd.Comment = Comment;
 			
 			pd.Master_Polyphony_Voices = (byte)Data.Master_Polyphony_Voices;

@@ -63,7 +63,7 @@ class SoundRenderInterface
     /// Layout is the count byte, then a fixed-size header per instrument interleaved byte by byte
     /// across instruments, then six variable tables. Each table is grouped by field, in list order.
     /// </summary>
-    public static void SerilaizeInstruments(List<ChannelData> Instruments, BinaryWriter sw)
+    public static void SerializeInstruments(List<ChannelData> Instruments, BinaryWriter sw)
     {
         List<BinaryWriter> writers = new List<BinaryWriter>();
 
@@ -358,7 +358,7 @@ class SoundRenderInterface
     /// Same interleave as the instruments, six bytes per reverb. Example, two reverbs: count,
     /// diffuse1 of r0, diffuse1 of r1, diffuse2 of r0, and so on, 13 bytes in all.
     /// </summary>
-    public static void SerilaizeReverb(List<ReverbData> Reverbs, BinaryWriter sw)
+    public static void SerializeReverb(List<ReverbData> Reverbs, BinaryWriter sw)
     {
         List<BinaryWriter> writers = new List<BinaryWriter>();
 
@@ -400,7 +400,7 @@ class SoundRenderInterface
     /// <summary>
     /// Five bytes per compressor, interleaved across compressors, giving 1 + 5*N bytes in total.
     /// </summary>
-    public static void SerilaizeCompressor(List<CompressorData> Compressors, BinaryWriter sw)
+    public static void SerializeCompressor(List<CompressorData> Compressors, BinaryWriter sw)
     {
         List<BinaryWriter> writers = new List<BinaryWriter>();
 

@@ -18,7 +18,6 @@ namespace NRenoiseTools.Xrns2MidiApp {
         public string Code;
 
         public TextWriter Log { get; set; }
-        private List<int> SortedInstrumentUseage = new List<int>();
 
         private Dictionary<int, NoteInfo> m_LastPlayedNote = new Dictionary<int, NoteInfo>();
         private Dictionary<int, int> m_InstrumentMap = new Dictionary<int, int>();
@@ -86,7 +85,7 @@ namespace NRenoiseTools.Xrns2MidiApp {
                             // every played note so that notes are sent relative to C-4.
                             ii.shiftBaseNote = ri.PluginProperties.BaseNote - NoteHelper.ConvertToNumber("C-4");
                             ii.Volume = ri.PluginProperties.Volume;
-                            ii.VST_Identfier = ri.PluginProperties.PluginDevice.PluginIdentifier;
+                            ii.VST_Identifier = ri.PluginProperties.PluginDevice.PluginIdentifier;
 
                             string Param = ri.PluginProperties.PluginDevice.ParameterChunk;
                             // The Base64 chunk can lack its '=' padding, which
@@ -117,9 +116,9 @@ namespace NRenoiseTools.Xrns2MidiApp {
 
                     //get instruemnts data from plugin data
                     ksdSoundData = null;
-                    // VST_Identfier is only set for active plugin instruments. An instrument whose
+                    // VST_Identifier is only set for active plugin instruments. An instrument whose
                     // plugin is inactive reaches this line with that field unset and is unsupported.
-                    switch (m_Instruments[i].VST_Identfier?.ToUpper()) {
+                    switch (m_Instruments[i].VST_Identifier?.ToUpper()) {
 						case "FM8":
 							ksdSoundData = KSDManager.FM8Instrument.LoadFM8(new System.IO.MemoryStream(m_Instruments[i].VST_chunkData));
 							break;
@@ -146,7 +145,7 @@ namespace NRenoiseTools.Xrns2MidiApp {
                             }
                             break;
                         default:
-                            System.Windows.Forms.MessageBox.Show(null, string.Format( "Unsupported instrument \"{0}\".", m_Instruments[i].VST_Identfier), "Loading Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand );
+                            System.Windows.Forms.MessageBox.Show(null, string.Format( "Unsupported instrument \"{0}\".", m_Instruments[i].VST_Identifier), "Loading Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand );
                             break;
                     }
 
@@ -177,7 +176,7 @@ namespace NRenoiseTools.Xrns2MidiApp {
             }
 
             System.IO.BinaryWriter writer = new BinaryWriter(new MemoryStream());
-            SoundRenderInterface.SerilaizeInstruments(ksdDatas.Select(a => new TinyFM8.ChannelData { Gain = a.Gain, TrackIndex = a.TrackIndex, patch = a.ToPatchData() }).ToList(), writer);
+            SoundRenderInterface.SerializeInstruments(ksdDatas.Select(a => new TinyFM8.ChannelData { Gain = a.Gain, TrackIndex = a.TrackIndex, patch = a.ToPatchData() }).ToList(), writer);
 
             byte[] instrumentData = new byte[writer.BaseStream.Length];
             writer.BaseStream.Position = 0;
@@ -210,7 +209,7 @@ namespace NRenoiseTools.Xrns2MidiApp {
             System.IO.MemoryStream memoryStream = new MemoryStream();
             System.IO.BinaryWriter writer = new BinaryWriter(memoryStream);
 
-            SoundRenderInterface.SerilaizeCompressor(compressors, writer);
+            SoundRenderInterface.SerializeCompressor(compressors, writer);
 
             byte[] data = new byte[writer.BaseStream.Length];
             writer.BaseStream.Position = 0;
@@ -241,7 +240,7 @@ namespace NRenoiseTools.Xrns2MidiApp {
             System.IO.MemoryStream memoryStream = new MemoryStream();
             System.IO.BinaryWriter writer = new BinaryWriter(memoryStream);
 
-            SoundRenderInterface.SerilaizeReverb(reverbs, writer);
+            SoundRenderInterface.SerializeReverb(reverbs, writer);
 
             byte[] data = new byte[writer.BaseStream.Length];
             writer.BaseStream.Position = 0;
@@ -291,8 +290,8 @@ namespace NRenoiseTools.Xrns2MidiApp {
                     continue;
                 }
                 object[] items = Track.FilterDevices.Devices.Items;
-                foreach (object z in items) {
-                    LoadTrackInfo_ProcessFX(z, TracksEffectChain[j]);
+                foreach (object item in items) {
+                    LoadTrackInfo_ProcessFX(item, TracksEffectChain[j]);
                 }
             }
             List<CompressorData> compressors = new List<CompressorData>();
@@ -497,18 +496,18 @@ namespace NRenoiseTools.Xrns2MidiApp {
             Code += "unsigned char songEvent_Note[] = {" + ArrayToCPP(Note).TrimEnd(new char[] { ',', ' ' }) + "}; \r\n\r\n";
             Code += "unsigned char songEvent_Velocity[] = {" + ArrayToCPP(Velo).TrimEnd(new char[] { ',', ' ' }) + "}; \r\n\r\n";
 
-            count = 0;
-            int ReverbCount = 0;
+            int reverbIndex = 0;
+            int compressorIndex = 0;
 
             // The last slot of TracksEffectChain is the master track (see LoadTrackInfo), so the
             // per-track switch covers every slot except that one.
-            int endReverbs = TracksEffectChain.Length - 1;
+            int masterIndex = TracksEffectChain.Length - 1;
 
             Code += "#define TRACKS_FX_PROCESS".PadRight(100) + @"\" + "\r\n" ;
             Code += "    switch (iTrack)".PadRight(100) + @"\" + "\r\n";
             Code += "    {".PadRight(100) + @"\" + "\r\n";
 
-            for (int i = 0; i < endReverbs ; ++i) {
+            for (int i = 0; i < masterIndex ; ++i) {
                 if (TracksEffectChain[i].Where(t => t.EffectName != "Channel").Count() == 0) {
                     continue;
                 }
@@ -517,15 +516,14 @@ namespace NRenoiseTools.Xrns2MidiApp {
                 foreach (EffectInfo eff in TracksEffectChain[i]) {
                     switch (eff.EffectName) {
                         case "CompressorFX":
-                            // The compressor index comes from ReverbCount and the reverb index
-                            // from count, despite the names. Both walk the tracks and then the
-                            // master in the same order LoadTrackInfo used to build the compressor
-                            // and reverb lists, so index n in the C code matches the nth
-                            // serialized effect. Reordering either loop breaks that match.
-                            Code += string.Format("            m_Compressors[{0}]->Render(LineWorkBuf, SAMPLES_PER_LINE);", ReverbCount++) .PadRight(100) + @"\" + "\r\n";
+                            // Both indices walk the tracks and then the master in the same
+                            // order LoadTrackInfo used to build the compressor and reverb lists,
+                            // so index n in the C code matches the nth serialized effect.
+                            // Reordering either loop breaks that match.
+                            Code += string.Format("            m_Compressors[{0}]->Render(LineWorkBuf, SAMPLES_PER_LINE);", compressorIndex++) .PadRight(100) + @"\" + "\r\n";
                             break;
                         case "ReverbFX":
-                            Code += string.Format("            FM8_ReverbRender(m_LReverbs[{0}], m_RReverbs[{0}], LineWorkBuf, SAMPLES_PER_LINE);", count++) .PadRight(100) + @"\" + "\r\n";
+                            Code += string.Format("            FM8_ReverbRender(m_LReverbs[{0}], m_RReverbs[{0}], LineWorkBuf, SAMPLES_PER_LINE);", reverbIndex++) .PadRight(100) + @"\" + "\r\n";
                             break;
                     }
                 }
@@ -535,7 +533,7 @@ namespace NRenoiseTools.Xrns2MidiApp {
             Code += "    }\r\n\r\n";
 
             int currEffID = 0;
-            int nEffects = TracksEffectChain[endReverbs].Where(t => t.EffectName != "Channel").Count();
+            int nEffects = TracksEffectChain[masterIndex].Where(t => t.EffectName != "Channel").Count();
             if (nEffects == 0) {
                 // With no master effects, the macro is defined as empty and has no continuation
                 // backslash.
@@ -544,15 +542,15 @@ namespace NRenoiseTools.Xrns2MidiApp {
                 Code += "#define MASTER_FX_PROCESS".PadRight(100) + @"\" + "\r\n";
             }
 
-            foreach(EffectInfo eff in TracksEffectChain[endReverbs]){
+            foreach(EffectInfo eff in TracksEffectChain[masterIndex]){
                 
                 string line = "";
                 switch (eff.EffectName) {
                     case "CompressorFX":
-                        line = string.Format("    m_Compressors[{0}]->Render(LineSumBuf, SAMPLES_PER_LINE);", ReverbCount++);
+                        line = string.Format("    m_Compressors[{0}]->Render(LineSumBuf, SAMPLES_PER_LINE);", compressorIndex++);
                         break;
                     case "ReverbFX":
-                        line = string.Format("    FM8_ReverbRender(m_LReverbs[{0}], m_RReverbs[{0}], LineSumBuf, SAMPLES_PER_LINE);", count++);
+                        line = string.Format("    FM8_ReverbRender(m_LReverbs[{0}], m_RReverbs[{0}], LineSumBuf, SAMPLES_PER_LINE);", reverbIndex++);
                         break;
                     default:
                         break;

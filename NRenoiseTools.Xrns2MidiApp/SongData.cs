@@ -17,7 +17,7 @@ namespace NRenoiseTools.Xrns2MidiApp
         public string name;
         public int shiftBaseNote;
         public float Volume;
-        public string VST_Identfier;
+        public string VST_Identifier;
         public byte[] VST_chunkData;
         public List<int> UsedByTracks = new List<int>();
     }

@@ -125,11 +125,11 @@ namespace NRenoiseTools.Xrns2MidiApp
                 StopPlaying();
 
                 // Reload source song
-                RenoiseSong xo = new RenoiseSong();
-                xo.Load(m_RenoiseFilename);
+                RenoiseSong song = new RenoiseSong();
+                song.Load(m_RenoiseFilename);
 
                 // Convert to internal data
-                midiSong = new RenoiseMidiSong(xo);
+                midiSong = new RenoiseMidiSong(song);
                 midiSong.ConvertToInternal();
 
                 // Ensure events are sorted in time order

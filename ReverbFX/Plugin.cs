@@ -58,7 +58,7 @@ namespace ReverbFX
         private void CreateReverb()
         {
             MemoryStream block = new MemoryStream();
-            SoundRenderInterface.SerilaizeReverb(new List<ReverbData> { Param }, new BinaryWriter(block));
+            SoundRenderInterface.SerializeReverb(new List<ReverbData> { Param }, new BinaryWriter(block));
             IntPtr[] l = new IntPtr[1], r = new IntPtr[1];
             SoundRenderInterface.CreateReverbs(block.ToArray(), l);
             SoundRenderInterface.CreateReverbs(block.ToArray(), r);

@@ -50,7 +50,7 @@ namespace ReverbFX
     public class PluginEditor : IVstPluginEditor
     {
         Plugin _plugin;
-        VstKnobMode d;
+        VstKnobMode knobMode;
 
         /// <summary>
         /// The control exists before the host calls Open, and it is linked to the plugin in both
@@ -91,7 +91,7 @@ namespace ReverbFX
         }
 
 
-        public VstKnobMode KnobMode { get => d; set => d = value; }
+        public VstKnobMode KnobMode { get => knobMode; set => knobMode = value; }
 
         public void Open(IntPtr hWnd)
         {

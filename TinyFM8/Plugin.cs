@@ -52,7 +52,7 @@ namespace TinyFM8
             copy.Position = 0;
             ChannelData channel = new ChannelData { Gain = ChannelData.Gain, TrackIndex = ChannelData.TrackIndex, patch = (PatchData)xml.Deserialize(copy) };
             MemoryStream block = new MemoryStream();
-            SoundRenderInterface.SerilaizeInstruments(new List<ChannelData> { channel }, new BinaryWriter(block));
+            SoundRenderInterface.SerializeInstruments(new List<ChannelData> { channel }, new BinaryWriter(block));
             IntPtr[] handles = new IntPtr[1];
             SoundRenderInterface.CreateInstruments(block.ToArray(), handles);
             List<IntPtr> voices = new List<IntPtr> { handles[0] };

@@ -25,7 +25,7 @@ namespace TinyFM8.UserControls {
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(panelOpOsc));
-            this.updwnRadio = new System.Windows.Forms.NumericUpDown();
+            this.updwnRatio = new System.Windows.Forms.NumericUpDown();
             this.lblsRatio = new System.Windows.Forms.Label();
             this.knobVelocity = new TinyFM8.Controls.KnobControl();
             this.lblsVelocity = new System.Windows.Forms.Label();
@@ -40,25 +40,25 @@ namespace TinyFM8.UserControls {
             this.chkWaveform8 = new System.Windows.Forms.CheckBox();
             this.chkWaveform7 = new System.Windows.Forms.CheckBox();
             this.chkKeySync = new System.Windows.Forms.CheckBox();
-            ((System.ComponentModel.ISupportInitialize)(this.updwnRadio)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.updwnRatio)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.updwnOffset)).BeginInit();
             this.SuspendLayout();
             // 
-            // updwnRadio
+            // updwnRatio
             // 
-            this.updwnRadio.DecimalPlaces = 4;
-            this.updwnRadio.Font = new System.Drawing.Font("Arial", 10F);
-            this.updwnRadio.Location = new System.Drawing.Point(26, 193);
-            this.updwnRadio.Maximum = new decimal(new int[] {
+            this.updwnRatio.DecimalPlaces = 4;
+            this.updwnRatio.Font = new System.Drawing.Font("Arial", 10F);
+            this.updwnRatio.Location = new System.Drawing.Point(26, 193);
+            this.updwnRatio.Maximum = new decimal(new int[] {
             99999,
             0,
             0,
             0});
-            this.updwnRadio.Name = "updwnRadio";
-            this.updwnRadio.Size = new System.Drawing.Size(72, 23);
-            this.updwnRadio.TabIndex = 31;
-            this.updwnRadio.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.updwnRadio.ValueChanged += new System.EventHandler(this.ValueChanged);
+            this.updwnRatio.Name = "updwnRatio";
+            this.updwnRatio.Size = new System.Drawing.Size(72, 23);
+            this.updwnRatio.TabIndex = 31;
+            this.updwnRatio.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.updwnRatio.ValueChanged += new System.EventHandler(this.ValueChanged);
             // 
             // lblsRatio
             // 
@@ -233,13 +233,13 @@ namespace TinyFM8.UserControls {
             this.Controls.Add(this.chkWaveform1);
             this.Controls.Add(this.updwnOffset);
             this.Controls.Add(this.lblsOffset);
-            this.Controls.Add(this.updwnRadio);
+            this.Controls.Add(this.updwnRatio);
             this.Controls.Add(this.lblsRatio);
             this.Controls.Add(this.knobVelocity);
             this.Controls.Add(this.lblsVelocity);
             this.Name = "panelOpOsc";
             this.Size = new System.Drawing.Size(320, 320);
-            ((System.ComponentModel.ISupportInitialize)(this.updwnRadio)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.updwnRatio)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.updwnOffset)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -247,7 +247,7 @@ namespace TinyFM8.UserControls {
         }
         #endregion
 
-        private System.Windows.Forms.NumericUpDown updwnRadio;
+        private System.Windows.Forms.NumericUpDown updwnRatio;
         private System.Windows.Forms.Label lblsRatio;
         private TinyFM8.Controls.KnobControl knobVelocity;
         private System.Windows.Forms.Label lblsVelocity;

@@ -59,7 +59,7 @@ namespace TinyFM8.UserControls {
             // Setting Value throws if the stored number lies outside the control's Minimum to
             // Maximum, which is 0 to 99999 for the ratio.
             updwnOffset.Value = (decimal)pd.OP_Offset[OpIndex];
-            updwnRadio.Value = (decimal)pd.OP_Ratio[OpIndex];
+            updwnRatio.Value = (decimal)pd.OP_Ratio[OpIndex];
             InternalValueChange = false;
         }
         public void SaveToData() {
@@ -69,7 +69,7 @@ namespace TinyFM8.UserControls {
             pd.OP_KeySync[OpIndex] = (byte)(chkKeySync.Checked ? 1 : 0);
             pd.OP_Velocity[OpIndex] = (sbyte)knobVelocity.Value;
             pd.OP_Offset[OpIndex] = (float)updwnOffset.Value;
-            pd.OP_Ratio[OpIndex] = (float)updwnRadio.Value;
+            pd.OP_Ratio[OpIndex] = (float)updwnRatio.Value;
         }
         private void chkWaveform1_CheckedChanged(object sender, EventArgs e) {
             if (InternalValueChange) return;

@@ -1,7 +1,7 @@
 /*
  * Stand-in for the native synth renderer SoundRender.dll, which is not part of the project and is
  * not rebuilt. It keeps every entry point that SoundRenderInterface declares and computes from what
- * it is given: it reads the blocks that the Serilaize* methods write (count byte, headers
+ * it is given: it reads the blocks that the Serialize* methods write (count byte, headers
  * interleaved byte by byte, then the tables). A voice is a small FM voice: its oscillators play the
  * built waveforms at the note's pitch times their ratio, modulated through the matrix, each shaped
  * by its envelope and summed by output volume, then scaled by the instrument's gain and the

@@ -21,7 +21,7 @@ public class RendererTests
     static byte[] Serialize(params ChannelData[] channels)
     {
         MemoryStream ms = new MemoryStream();
-        SoundRenderInterface.SerilaizeInstruments(channels.ToList(), new BinaryWriter(ms));
+        SoundRenderInterface.SerializeInstruments(channels.ToList(), new BinaryWriter(ms));
         return ms.ToArray();
     }
 
@@ -62,13 +62,13 @@ public class RendererTests
     public void EffectBlocksHoldOneEntryEachAndRendererCreatesTheirHandles()
     {
         MemoryStream comp = new MemoryStream();
-        SoundRenderInterface.SerilaizeCompressor(new List<CompressorData> { new CompressorData(), new CompressorData() }, new BinaryWriter(comp));
+        SoundRenderInterface.SerializeCompressor(new List<CompressorData> { new CompressorData(), new CompressorData() }, new BinaryWriter(comp));
         Assert.Equal(1 + 5 * 2, comp.Length);
         Assert.Equal(unchecked((byte)-60), comp.ToArray()[1 + 2 * 2]);
         Assert.Equal(2, SoundRenderInterface.CreateCompressors(comp.ToArray(), new IntPtr[2]));
 
         MemoryStream rev = new MemoryStream();
-        SoundRenderInterface.SerilaizeReverb(new List<ReverbData> { new ReverbData() }, new BinaryWriter(rev));
+        SoundRenderInterface.SerializeReverb(new List<ReverbData> { new ReverbData() }, new BinaryWriter(rev));
         Assert.Equal(1 + 6, rev.Length);
         IntPtr[] handles = new IntPtr[1];
         Assert.Equal(1, SoundRenderInterface.CreateReverbs(rev.ToArray(), handles));

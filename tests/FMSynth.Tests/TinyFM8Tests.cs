@@ -129,7 +129,7 @@ public class TinyFM8Tests : IDisposable
             Assert.Equal(10, matrix.Matrix[0, 1]);
             Assert.Equal(100, matrix.Matrix[0, 8]);
             Assert.True(matrix.OpActive[1]);
-            Assert.Equal(1m, Find<NumericUpDown>(ui, "updwnRadio").Value);
+            Assert.Equal(1m, Find<NumericUpDown>(ui, "updwnRatio").Value);
             Assert.Contains("    0.01   1.00   0.500", Find<TextBox>(ui, "textOscEnv").Text);
             Assert.NotEqual(IntPtr.Zero, ui.Voice);
         }
