@@ -119,8 +119,7 @@ namespace KSDManager
 		{
 			using (FileStream fs = new FileStream(KSDFile, FileMode.Open, FileAccess.Read))
 			{
-				FM8Instrument data = LoadFM8(fs);
-				return data;
+				return LoadFM8(fs);
 			}
 		}
 		public float Gain = 1.0f;

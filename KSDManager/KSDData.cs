@@ -150,7 +150,7 @@ namespace KSDManager
         private static T ReadStruct<T>(Stream fs)
         {
             byte[] buffer = new byte[Marshal.SizeOf(typeof(T))];
-            int n = fs.Read(buffer, 0, Marshal.SizeOf(typeof(T)));
+            fs.Read(buffer, 0, Marshal.SizeOf(typeof(T)));
             GCHandle gch = GCHandle.Alloc(buffer, GCHandleType.Pinned);
             T temp = (T)Marshal.PtrToStructure(gch.AddrOfPinnedObject(), typeof(T));
             gch.Free();
@@ -183,8 +183,7 @@ namespace KSDManager
         {
             using (FileStream fs = new FileStream(KSDFile, FileMode.Open, FileAccess.Read))
             {
-                KSDData R = LoadFM8(fs);
-                return R;
+                return LoadFM8(fs);
             }
         }
         /// <summary>

@@ -128,7 +128,7 @@ class SoundRenderInterface
             }
             
             // Every sbyte cast keeps only the low 8 bits, so values outside -128..127 wrap.
-            nsw.Write((float)chnData.Gain);
+            nsw.Write(chnData.Gain);
             nsw.Write((sbyte)chnData.TrackIndex);
 
             nsw.Write((sbyte)chnData.patch.Master_Polyphony_Voices);
@@ -149,7 +149,7 @@ class SoundRenderInterface
             nsw.Write((sbyte)chnData.patch.OPZ_Routing);
             nsw.Write((sbyte)chnData.patch.OPZ_Mix);
             nsw.Write((sbyte)chnData.patch.Pitch_Envelope);
-            nsw.Write((sbyte)chnData.patch.Pitch_Transp);
+            nsw.Write(chnData.patch.Pitch_Transp);
 
             for (int i = 0; i < 8; i++)
             {
@@ -222,13 +222,13 @@ class SoundRenderInterface
             }
             for (int i = 0; i < 6; i++)
             {
-                nsw.Write((float)(chnData.patch.OP_Ratio[i]));
+                nsw.Write(chnData.patch.OP_Ratio[i]);
             }
             nsw.Write(buf, 0, 12);
 
             for (int i = 0; i < 6; i++)
             {
-                nsw.Write((float)(chnData.patch.OP_Offset[i]));
+                nsw.Write(chnData.patch.OP_Offset[i]);
             }
             nsw.Write(buf, 0, 12);
 
@@ -444,7 +444,7 @@ class SoundRenderInterface
     /// </summary>
     public static float lin2dB(float lin)
     {
-        return (float)Math.Log((float)(lin), 2.0) * 6.0206f;
+        return (float)Math.Log(lin, 2.0) * 6.0206f;
     }
 
     /// <summary>

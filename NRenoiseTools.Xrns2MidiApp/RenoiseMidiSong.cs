@@ -377,7 +377,7 @@ namespace NRenoiseTools.Xrns2MidiApp {
             Code = "";
             // Assumes the first device on the master track is its master device. Any other device
             // here makes the cast throw.
-            MasterVolume = ((SequencerMasterTrackDevice)((object[])Song.Tracks.SequencerMasterTrack[ 0 ].FilterDevices.Devices.Items)[ 0 ]).PostVolume.Value;
+            MasterVolume = ((SequencerMasterTrackDevice)Song.Tracks.SequencerMasterTrack[ 0 ].FilterDevices.Devices.Items[ 0 ]).PostVolume.Value;
             // LoadTrackInfo must run first, because LoadInstruments reads the track volume from
             // TracksEffectChain.
             LoadTrackInfo();
@@ -483,7 +483,7 @@ namespace NRenoiseTools.Xrns2MidiApp {
             }
 
 
-            int Bpm = ((SongTempo)Tempo).Lpb * (int)((SongTempo)Tempo).Bpm;
+            int Bpm = Tempo.Lpb * (int)Tempo.Bpm;
             // Samples per tracker line at 44100 Hz. "Bpm" here is really lines per minute, because
             // it is Lpb times Bpm. For example, 125 BPM at 4 LPB gives 500 lines per minute, so
             // 44100*60/500 = 5292 samples per line. A zero Bpm or Lpb divides by zero.

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 using System.IO;
 
@@ -28,8 +27,6 @@ namespace TinyFM8
             panelOpOsc1.UIChanged += new EventHandler(OnPanelChangeEvent);
 
             InstLib.LoadLibrary();
-
-            InstLib.Settings.InstrumentList.Select(t => new ListViewItem(new String[] { t.Name }));
 
             foreach (InstrumentDetails i in InstLib.Settings.InstrumentList)
             {
@@ -243,7 +240,7 @@ namespace TinyFM8
                     fmMatrixControl1.Matrix[i, j] = _plugin.ChannelData.patch.FM_Matrix[j][i];
                 fmMatrixControl1.Matrix[i, 8] = _plugin.ChannelData.patch.OP_OutVol[i];
                 fmMatrixControl1.Matrix[i, 9] = _plugin.ChannelData.patch.OP_OutPan[i];
-                fmMatrixControl1.OpActive[i] = _plugin.ChannelData.patch.OP_Active[i] == 0 ? false : true;
+                fmMatrixControl1.OpActive[i] = _plugin.ChannelData.patch.OP_Active[i] != 0;
             }
             fmMatrixControl1.Redraw();
 
@@ -307,9 +304,8 @@ namespace TinyFM8
 
             s = "    Time  Value   Slope\r\n";
             ssl_started = false;
-            opindex = fmMatrixControl1.SelectedOP;
             // Envelope slot 8, after the eight operators 0-7, holds the pitch envelope. The
-            // osc-envelope paint handler uses the same index.
+            // pitch-envelope paint handler uses the same index.
             for (int i = 0; i < _plugin.ChannelData.patch.OP_Env_Level[8].Length; i++)
             {
                 if (_plugin.ChannelData.patch.OP_Env_SustainLoopStart[8] == i)
