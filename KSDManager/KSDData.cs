@@ -252,9 +252,9 @@ namespace KSDManager
         /// </summary>
         static string LoadNFM8_ReadString(BinaryReader br)
         {
-            int l1 = br.ReadUInt16();
-            int l2 = br.ReadUInt16();
-            return Encoding.Unicode.GetString(br.ReadBytes(l1 * 2));
+            int length = br.ReadUInt16();
+            int unknown = br.ReadUInt16();
+            return Encoding.Unicode.GetString(br.ReadBytes(length * 2));
         }
         /// <summary>
         /// Steps in 20-byte strides: a 5-byte marker, compared as uppercase dashed hex, and on a
@@ -265,8 +265,8 @@ namespace KSDManager
         {
             while (true)
             {
-                string t1 = BitConverter.ToString(ReadBlock(br, 5)).ToUpper();
-                if (t1 == section) break;
+                string marker = BitConverter.ToString(ReadBlock(br, 5)).ToUpper();
+                if (marker == section) break;
                 items.Add("SkipData=" + BitConverter.ToString(br.ReadBytes(15)));
             }
         }
@@ -278,9 +278,9 @@ namespace KSDManager
         {
             LoadNFM8_ReadUntilSection(br, items, "68-73-69-6E-01");
             items.Add("HSINData1=" + BitConverter.ToString(br.ReadBytes(23)));
-            uint t1 = br.ReadUInt32();
+            uint length = br.ReadUInt32();
             items.Add("HSINData2=" + BitConverter.ToString(br.ReadBytes(4)));
-            return ReadBlock(br, (long)t1 + 4);
+            return ReadBlock(br, (long)length + 4);
         }
         /// <summary>
         /// Collects sections until the position reaches the total length in the first UInt32, then
@@ -370,12 +370,12 @@ namespace KSDManager
                             byte[] body = LoadNFM8_ReadSection(br3, info);
                             info.Add("prst_heade_1r=" + BitConverter.ToString(header));
                             // Body bytes before the four-byte marker go to info, and the marker
-                            // and everything after it become prst. If the marker is absent, temp
-                            // is -1 and ReadBytes throws.
-                            int temp = IndexOf(body, new byte[] { 0x45, 0x38, 0x4D, 0x46 }, 0);
+                            // and everything after it become prst. If the marker is absent,
+                            // markerIndex is -1 and ReadBytes throws.
+                            int markerIndex = IndexOf(body, new byte[] { 0x45, 0x38, 0x4D, 0x46 }, 0);
 
                             BinaryReader br4 = new BinaryReader(new MemoryStream(body));
-                            info.Add("prst_heade_1r=" + BitConverter.ToString(br4.ReadBytes(temp)));
+                            info.Add("prst_heade_1r=" + BitConverter.ToString(br4.ReadBytes(markerIndex)));
                             byte[] bodyEOM = br4.ReadBytes((int)br4.BaseStream.Length - (int)br4.BaseStream.Position);
                             R.Add("prst", new MemoryStream(bodyEOM));
 
