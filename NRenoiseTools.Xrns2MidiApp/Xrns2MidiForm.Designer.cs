@@ -30,7 +30,7 @@ namespace NRenoiseTools.Xrns2MidiApp
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Xrns2MidiForm));
-            this.openFileDialogXnrs = new System.Windows.Forms.OpenFileDialog();
+            this.openFileDialogXrns = new System.Windows.Forms.OpenFileDialog();
             this.saveFileDialogData = new System.Windows.Forms.SaveFileDialog();
             this.btnReload = new System.Windows.Forms.Button();
             this.btnPlay = new System.Windows.Forms.Button();
@@ -51,10 +51,10 @@ namespace NRenoiseTools.Xrns2MidiApp
             ((System.ComponentModel.ISupportInitialize)(this.trackTime)).BeginInit();
             this.SuspendLayout();
             // 
-            // openFileDialogXnrs
+            // openFileDialogXrns
             // 
-            this.openFileDialogXnrs.Filter = "XRNS Files|*.xrns";
-            this.openFileDialogXnrs.Title = "Open Input XRNS file to convert";
+            this.openFileDialogXrns.Filter = "XRNS Files|*.xrns";
+            this.openFileDialogXrns.Title = "Open Input XRNS file to convert";
             // 
             // saveFileDialogData
             // 
@@ -241,7 +241,7 @@ namespace NRenoiseTools.Xrns2MidiApp
 
         #endregion
 
-        private System.Windows.Forms.OpenFileDialog openFileDialogXnrs;
+        private System.Windows.Forms.OpenFileDialog openFileDialogXrns;
         private System.Windows.Forms.SaveFileDialog saveFileDialogData;
         private System.Windows.Forms.Button btnReload;
         private System.Windows.Forms.Button btnPlay;

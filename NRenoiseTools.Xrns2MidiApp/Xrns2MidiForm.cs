@@ -73,10 +73,10 @@ namespace NRenoiseTools.Xrns2MidiApp
         /// </summary>
         private void btnLoad_Click(object sender, EventArgs e)
         {
-            if (openFileDialogXnrs.ShowDialog() != DialogResult.OK)
+            if (openFileDialogXrns.ShowDialog() != DialogResult.OK)
                 return;
 
-            m_RenoiseFilename = openFileDialogXnrs.FileName;
+            m_RenoiseFilename = openFileDialogXrns.FileName;
             this.Text = m_DefaultCaption + "[" + m_RenoiseFilename + "]";
 
             // And reload it
