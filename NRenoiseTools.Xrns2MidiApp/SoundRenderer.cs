@@ -32,7 +32,7 @@ namespace NRenoiseTools.Xrns2MidiApp
         public float m_BufferingState;
         public WaveWriter m_waveWriter;
 
-        private const int SampleRate = 44100;
+        public const int SampleRate = 44100;
         private const int AheadFrames = SampleRate * 2;
         private const int BufferFrames = SampleRate / 2;
 

@@ -165,9 +165,9 @@ namespace NRenoiseTools.Xrns2MidiApp
             
             sr = new SoundRenderer();
             // Integer division truncates. For example, Lpb 4 and Bpm 120 give a line rate of 480,
-            // so 2646000 / 480 = 5512 samples per line. A zero Lpb or Bpm throws here, and the
+            // so 44100 * 60 / 480 = 5512 samples per line. A zero Lpb or Bpm throws here, and the
             // cast drops any fractional Bpm.
-            sr.m_SamplesPerLine = 2646000 / nLineRate;
+            sr.m_SamplesPerLine = SoundRenderer.SampleRate * 60 / nLineRate;
             sr.m_Instruments = midiSong.InstrumentsHandles;
             sr.m_TrackEffects = midiSong.TracksEffectChain;
 
